@@ -1,0 +1,915 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using fenreto.net.chat;
+public sealed partial class AlvaRen : TypeModel
+{
+    /// <summary>
+    /// Reads a LeaveChannelRes from the current message or sub-item. The instance is created lazily
+    /// on the first field, so an obj passed in is merged into rather than replaced. With no fields
+    /// at all, a new empty instance is still returned, never null.
+    /// </summary>
+    private static fenreto.net.chat.LeaveChannelRes Read(fenreto.net.chat.LeaveChannelRes obj, ProtoReader reader)
+    {
+        fenreto.net.chat.ErrorCode leaveChannelRes_error_lvalue = default(fenreto.net.chat.ErrorCode
+        );
+        int num;
+        // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
+        // ends the loop. Each case must consume its whole field, or the next header would be read
+        // from the middle of a value.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+            case 1:
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.LeaveChannelRes();
+                    // The new instance is registered with the reader before any of its content is
+                    // read, so reference tracking sees the object that is actually being filled.
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                int num2;
+                // Wire codes are not contiguous: only 0, 100 to 116, 999, 1000 and 9999 are
+                // accepted. Any other value throws instead of being stored as an undefined enum
+                // value. A new ErrorCode member therefore needs a case here, in Read(LeaveRoomRes)
+                // and in Write(LeaveRoomRes).
+                switch (num2 = reader.ReadInt32())
+                {
+                case 0:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_ERROR;
+                    break;
+                case 9999:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.UNEXPECTED_RESULT;
+                    break;
+                case 100:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_USERINFO;
+                    break;
+                case 101:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_ROOM_INFO;
+                    break;
+                case 102:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RECEIVER_LIST;
+                    break;
+                case 103:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_BACK_NODE_INFO;
+                    break;
+                case 104:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_INFO;
+                    break;
+                case 105:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_REQ_ADDRESS;
+                    break;
+                case 106:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_REQ_PORT;
+                    break;
+                case 107:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME;
+                    break;
+                case 108:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CONTENTS_CODE;
+                    break;
+                case 109:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CONTENTS_VALUE;
+                    break;
+                case 110:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RESERVED1;
+                    break;
+                case 111:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RESERVED2;
+                    break;
+                case 112:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RESERVED3;
+                    break;
+                case 113:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RESERVED4;
+                    break;
+                case 114:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RESERVED5;
+                    break;
+                case 115:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_OVERMAXCOUNT;
+                    break;
+                case 116:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_ALREADY_EXIST_CHANNEL;
+                    break;
+                case 999:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.RESULT_FAIL;
+                    break;
+                case 1000:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.RESULT_SUCCESS;
+                    break;
+                default:
+                    // ThrowEnumException throws, so the assignment below is reached only with a
+                    // mapped value.
+                    reader.ThrowEnumException(typeof(fenreto.net.chat.ErrorCode), num2);
+                    break;
+                }
+                // If field 1 occurs more than once, the last occurrence wins. The flag is set even
+                // for code 0 (INVALID_ERROR), so a round trip writes the field back instead of
+                // dropping it as a default.
+                obj.error = leaveChannelRes_error_lvalue;
+                obj.errorSpecified = true;
+                continue;
+            case 2:
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.LeaveChannelRes();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                string text = reader.ReadString();
+                // A null from ReadString leaves the previous channelName in place, yet the field
+                // is still marked as specified.
+                if (text != null)
+                {
+                    obj.channelName = text;
+                }
+                obj.channelNameSpecified = true;
+                continue;
+            default:
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.LeaveChannelRes();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                // Unknown field numbers are kept as raw extension data on the object, so they
+                // survive a read and write round trip instead of being lost.
+                reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null)
+        {
+            obj = new fenreto.net.chat.LeaveChannelRes();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Writes a LeaveRoomNtf. Null sub-messages are skipped entirely, and reason is written only
+    /// when reasonSpecified is true.
+    /// </summary>
+    private static void Write(fenreto.net.chat.LeaveRoomNtf obj, ProtoWriter writer)
+    {
+        Type type = obj.GetType();
+        // Only the exact type is accepted. A subclass could carry members this writer never emits,
+        // so it is rejected rather than partly written.
+        if (type != typeof(fenreto.net.chat.LeaveRoomNtf))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(fenreto.net.chat.LeaveRoomNtf), type);
+        }
+        fenreto.net.chat.RoomID roomId = obj.roomId;
+        SubItemToken token;
+        if (roomId != null)
+        {
+            // Sub-messages use the length-delimited wire type. StartSubItem and EndSubItem bracket
+            // the nested Write so its length prefix can be filled in, so the nested Write must run
+            // between them.
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            token = ProtoWriter.StartSubItem(roomId, writer);
+            Write(roomId, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        fenreto.net.chat.Message message = obj.message;
+        if (message != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            token = ProtoWriter.StartSubItem(message, writer);
+            Write(message, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        if (obj.reasonSpecified)
+        {
+            fenreto.net.chat.LeaveRoomNtf.Reason reason = obj.reason;
+            // Reason goes on the wire as 1 to 5. A value outside these five throws, after the
+            // field header has already been written.
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            switch (reason)
+            {
+            case fenreto.net.chat.LeaveRoomNtf.Reason.LR_USER:
+                ProtoWriter.WriteInt32(1, writer);
+                break;
+            case fenreto.net.chat.LeaveRoomNtf.Reason.LR_PING_TIMEOUT:
+                ProtoWriter.WriteInt32(2, writer);
+                break;
+            case fenreto.net.chat.LeaveRoomNtf.Reason.LR_BACK_NODE:
+                ProtoWriter.WriteInt32(3, writer);
+                break;
+            case fenreto.net.chat.LeaveRoomNtf.Reason.LR_INVALID_PING_REQ:
+                ProtoWriter.WriteInt32(4, writer);
+                break;
+            case fenreto.net.chat.LeaveRoomNtf.Reason.LR_FORCE:
+                ProtoWriter.WriteInt32(5, writer);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(writer, reason);
+                break;
+            }
+        }
+        // Extension data is appended after the known fields, so unknown fields read earlier are
+        // re-emitted unchanged at the end of the message.
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static fenreto.net.chat.LeaveRoomNtf Read(fenreto.net.chat.LeaveRoomNtf obj, ProtoReader reader)
+    {
+        fenreto.net.chat.LeaveRoomNtf.Reason leaveRoomNtf_reason_lvalue = default(fenreto.net.chat.LeaveRoomNtf.Reason
+        );
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+            case 1:
+            {
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.LeaveRoomNtf();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                fenreto.net.chat.RoomID roomId = obj.roomId;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                // The current roomId is passed in, so a repeated field 1 merges into the same
+                // RoomID instead of replacing it.
+                fenreto.net.chat.RoomID roomID = Read(roomId, reader);
+                // This must follow the nested Read, so the outer loop resumes right after the
+                // sub-item's bytes.
+                ProtoReader.EndSubItem(token, reader);
+                fenreto.net.chat.RoomID use_value = roomID;
+                // A null result keeps the previous roomId.
+                if (use_value != null)
+                {
+                    obj.roomId = use_value;
+                }
+                continue;
+            }
+            case 2:
+            {
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.LeaveRoomNtf();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                fenreto.net.chat.Message message = obj.message;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                fenreto.net.chat.Message message2 = Read(message, reader);
+                ProtoReader.EndSubItem(token, reader);
+                fenreto.net.chat.Message use_value = message2;
+                if (use_value != null)
+                {
+                    obj.message = use_value;
+                }
+                continue;
+            }
+            case 3:
+            {
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.LeaveRoomNtf();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                int num2;
+                switch (num2 = reader.ReadInt32())
+                {
+                case 1:
+                    leaveRoomNtf_reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.LR_USER;
+                    break;
+                case 2:
+                    leaveRoomNtf_reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.LR_PING_TIMEOUT;
+                    break;
+                case 3:
+                    leaveRoomNtf_reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.LR_BACK_NODE;
+                    break;
+                case 4:
+                    leaveRoomNtf_reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.LR_INVALID_PING_REQ;
+                    break;
+                case 5:
+                    leaveRoomNtf_reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.LR_FORCE;
+                    break;
+                default:
+                    reader.ThrowEnumException(typeof(fenreto.net.chat.LeaveRoomNtf.Reason), num2);
+                    break;
+                }
+                obj.reason = leaveRoomNtf_reason_lvalue;
+                obj.reasonSpecified = true;
+                continue;
+            }
+            default:
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.LeaveRoomNtf();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null)
+        {
+            obj = new fenreto.net.chat.LeaveRoomNtf();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Writes a bare Reason as field 1, with the same 1 to 5 mapping as the reason field of
+    /// LeaveRoomNtf. The two mappings and both readers must change together.
+    /// </summary>
+    private static void Write(fenreto.net.chat.LeaveRoomNtf.Reason obj, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        switch (obj)
+        {
+        case fenreto.net.chat.LeaveRoomNtf.Reason.LR_USER:
+            ProtoWriter.WriteInt32(1, writer);
+            break;
+        case fenreto.net.chat.LeaveRoomNtf.Reason.LR_PING_TIMEOUT:
+            ProtoWriter.WriteInt32(2, writer);
+            break;
+        case fenreto.net.chat.LeaveRoomNtf.Reason.LR_BACK_NODE:
+            ProtoWriter.WriteInt32(3, writer);
+            break;
+        case fenreto.net.chat.LeaveRoomNtf.Reason.LR_INVALID_PING_REQ:
+            ProtoWriter.WriteInt32(4, writer);
+            break;
+        case fenreto.net.chat.LeaveRoomNtf.Reason.LR_FORCE:
+            ProtoWriter.WriteInt32(5, writer);
+            break;
+        default:
+            ProtoWriter.ThrowEnumException(writer, obj);
+            break;
+        }
+    }
+    /// <summary>
+    /// Reads only the varint value. The field header must already have been consumed by the caller.
+    /// Values outside 1 to 5 throw.
+    /// </summary>
+    private static fenreto.net.chat.LeaveRoomNtf.Reason Read(fenreto.net.chat.LeaveRoomNtf.Reason obj, ProtoReader reader)
+    {
+        fenreto.net.chat.LeaveRoomNtf.Reason leaveRoomNtf_Reason_lvalue = default(fenreto.net.chat.LeaveRoomNtf.Reason
+        );
+        int num;
+        switch (num = reader.ReadInt32())
+        {
+        case 1:
+            leaveRoomNtf_Reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.LR_USER;
+            break;
+        case 2:
+            leaveRoomNtf_Reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.LR_PING_TIMEOUT;
+            break;
+        case 3:
+            leaveRoomNtf_Reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.LR_BACK_NODE;
+            break;
+        case 4:
+            leaveRoomNtf_Reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.LR_INVALID_PING_REQ;
+            break;
+        case 5:
+            leaveRoomNtf_Reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.LR_FORCE;
+            break;
+        default:
+            reader.ThrowEnumException(typeof(fenreto.net.chat.LeaveRoomNtf.Reason), num);
+            break;
+        }
+        return leaveRoomNtf_Reason_lvalue;
+    }
+    /// <summary>
+    /// Writes a LeaveRoomReq. user goes in field 1 and roomId in field 2, and each is omitted when
+    /// null.
+    /// </summary>
+    private static void Write(fenreto.net.chat.LeaveRoomReq obj, ProtoWriter writer)
+    {
+        Type type = obj.GetType();
+        if (type != typeof(fenreto.net.chat.LeaveRoomReq))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(fenreto.net.chat.LeaveRoomReq), type);
+        }
+        fenreto.net.chat.UserInfo user = obj.user;
+        SubItemToken token;
+        if (user != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            token = ProtoWriter.StartSubItem(user, writer);
+            Write(user, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        fenreto.net.chat.RoomID roomId = obj.roomId;
+        if (roomId != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            token = ProtoWriter.StartSubItem(roomId, writer);
+            Write(roomId, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    /// <summary>
+    /// Follows the same lazy-creation and merge rules as the other readers. An empty sub-item
+    /// yields a LeaveRoomReq whose members this reader never touched.
+    /// </summary>
+    private static fenreto.net.chat.LeaveRoomReq Read(fenreto.net.chat.LeaveRoomReq obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+            case 1:
+            {
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.LeaveRoomReq();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                fenreto.net.chat.UserInfo user = obj.user;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                fenreto.net.chat.UserInfo userInfo = Read(user, reader);
+                ProtoReader.EndSubItem(token, reader);
+                fenreto.net.chat.UserInfo use_value = userInfo;
+                if (use_value != null)
+                {
+                    obj.user = use_value;
+                }
+                continue;
+            }
+            case 2:
+            {
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.LeaveRoomReq();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                fenreto.net.chat.RoomID roomId = obj.roomId;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                fenreto.net.chat.RoomID roomID = Read(roomId, reader);
+                ProtoReader.EndSubItem(token, reader);
+                fenreto.net.chat.RoomID use_value = roomID;
+                if (use_value != null)
+                {
+                    obj.roomId = use_value;
+                }
+                continue;
+            }
+            default:
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.LeaveRoomReq();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null)
+        {
+            obj = new fenreto.net.chat.LeaveRoomReq();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Writes only the error code, and only when errorSpecified is true. For example,
+    /// RESULT_SUCCESS becomes the header byte 0x08 (field 1 shifted left by 3, with varint type 0),
+    /// followed by 1000 as the varint bytes 0xE8 0x07.
+    /// </summary>
+    private static void Write(fenreto.net.chat.LeaveRoomRes obj, ProtoWriter writer)
+    {
+        Type type = obj.GetType();
+        if (type != typeof(fenreto.net.chat.LeaveRoomRes))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(fenreto.net.chat.LeaveRoomRes), type);
+        }
+        if (obj.errorSpecified)
+        {
+            fenreto.net.chat.ErrorCode error = obj.error;
+            // This mapping must remain the exact inverse of the one in the LeaveRoomRes and
+            // LeaveChannelRes readers. A member with no case here throws on write.
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            switch (error)
+            {
+            case fenreto.net.chat.ErrorCode.INVALID_ERROR:
+                ProtoWriter.WriteInt32(0, writer);
+                break;
+            case fenreto.net.chat.ErrorCode.UNEXPECTED_RESULT:
+                ProtoWriter.WriteInt32(9999, writer);
+                break;
+            case fenreto.net.chat.ErrorCode.INVALID_USERINFO:
+                ProtoWriter.WriteInt32(100, writer);
+                break;
+            case fenreto.net.chat.ErrorCode.INVALID_ROOM_INFO:
+                ProtoWriter.WriteInt32(101, writer);
+                break;
+            case fenreto.net.chat.ErrorCode.INVALID_RECEIVER_LIST:
+                ProtoWriter.WriteInt32(102, writer);
+                break;
+            case fenreto.net.chat.ErrorCode.INVALID_BACK_NODE_INFO:
+                ProtoWriter.WriteInt32(103, writer);
+                break;
+            case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_INFO:
+                ProtoWriter.WriteInt32(104, writer);
+                break;
+            case fenreto.net.chat.ErrorCode.INVALID_REQ_ADDRESS:
+                ProtoWriter.WriteInt32(105, writer);
+                break;
+            case fenreto.net.chat.ErrorCode.INVALID_REQ_PORT:
+                ProtoWriter.WriteInt32(106, writer);
+                break;
+            case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME:
+                ProtoWriter.WriteInt32(107, writer);
+                break;
+            case fenreto.net.chat.ErrorCode.INVALID_CONTENTS_CODE:
+                ProtoWriter.WriteInt32(108, writer);
+                break;
+            case fenreto.net.chat.ErrorCode.INVALID_CONTENTS_VALUE:
+                ProtoWriter.WriteInt32(109, writer);
+                break;
+            case fenreto.net.chat.ErrorCode.INVALID_RESERVED1:
+                ProtoWriter.WriteInt32(110, writer);
+                break;
+            case fenreto.net.chat.ErrorCode.INVALID_RESERVED2:
+                ProtoWriter.WriteInt32(111, writer);
+                break;
+            case fenreto.net.chat.ErrorCode.INVALID_RESERVED3:
+                ProtoWriter.WriteInt32(112, writer);
+                break;
+            case fenreto.net.chat.ErrorCode.INVALID_RESERVED4:
+                ProtoWriter.WriteInt32(113, writer);
+                break;
+            case fenreto.net.chat.ErrorCode.INVALID_RESERVED5:
+                ProtoWriter.WriteInt32(114, writer);
+                break;
+            case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_OVERMAXCOUNT:
+                ProtoWriter.WriteInt32(115, writer);
+                break;
+            case fenreto.net.chat.ErrorCode.INVALID_ALREADY_EXIST_CHANNEL:
+                ProtoWriter.WriteInt32(116, writer);
+                break;
+            case fenreto.net.chat.ErrorCode.RESULT_FAIL:
+                ProtoWriter.WriteInt32(999, writer);
+                break;
+            case fenreto.net.chat.ErrorCode.RESULT_SUCCESS:
+                ProtoWriter.WriteInt32(1000, writer);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(writer, error);
+                break;
+            }
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    /// <summary>
+    /// Only field 1 is known here. Every other field number, including 2, goes to extension data.
+    /// </summary>
+    private static fenreto.net.chat.LeaveRoomRes Read(fenreto.net.chat.LeaveRoomRes obj, ProtoReader reader)
+    {
+        fenreto.net.chat.ErrorCode leaveRoomRes_error_lvalue = default(fenreto.net.chat.ErrorCode
+        );
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+            case 1:
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.LeaveRoomRes();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                int num2;
+                switch (num2 = reader.ReadInt32())
+                {
+                case 0:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_ERROR;
+                    break;
+                case 9999:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.UNEXPECTED_RESULT;
+                    break;
+                case 100:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_USERINFO;
+                    break;
+                case 101:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_ROOM_INFO;
+                    break;
+                case 102:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RECEIVER_LIST;
+                    break;
+                case 103:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_BACK_NODE_INFO;
+                    break;
+                case 104:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_INFO;
+                    break;
+                case 105:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_REQ_ADDRESS;
+                    break;
+                case 106:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_REQ_PORT;
+                    break;
+                case 107:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME;
+                    break;
+                case 108:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CONTENTS_CODE;
+                    break;
+                case 109:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CONTENTS_VALUE;
+                    break;
+                case 110:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RESERVED1;
+                    break;
+                case 111:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RESERVED2;
+                    break;
+                case 112:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RESERVED3;
+                    break;
+                case 113:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RESERVED4;
+                    break;
+                case 114:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RESERVED5;
+                    break;
+                case 115:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_OVERMAXCOUNT;
+                    break;
+                case 116:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_ALREADY_EXIST_CHANNEL;
+                    break;
+                case 999:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.RESULT_FAIL;
+                    break;
+                case 1000:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.RESULT_SUCCESS;
+                    break;
+                default:
+                    reader.ThrowEnumException(typeof(fenreto.net.chat.ErrorCode), num2);
+                    break;
+                }
+                obj.error = leaveRoomRes_error_lvalue;
+                obj.errorSpecified = true;
+                continue;
+            default:
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.LeaveRoomRes();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        if (obj == null)
+        {
+            obj = new fenreto.net.chat.LeaveRoomRes();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Writes a Message. Each field is written only when its Specified flag is set, and strings
+    /// additionally only when non-null. A set flag with a null string is therefore omitted without
+    /// error.
+    /// </summary>
+    private static void Write(fenreto.net.chat.Message obj, ProtoWriter writer)
+    {
+        Type type = obj.GetType();
+        if (type != typeof(fenreto.net.chat.Message))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(fenreto.net.chat.Message), type);
+        }
+        if (obj.indexSpecified)
+        {
+            // index and timestamp are signed 64-bit varints. A negative value takes 10 bytes on
+            // the wire: for example, -1 is nine 0xFF bytes followed by 0x01.
+            long index = obj.index;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(index, writer);
+        }
+        if (obj.payloadSpecified)
+        {
+            string payload = obj.payload;
+            if (payload != null)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                ProtoWriter.WriteString(payload, writer);
+            }
+        }
+        if (obj.extraDataSpecified)
+        {
+            string extraData = obj.extraData;
+            if (extraData != null)
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                ProtoWriter.WriteString(extraData, writer);
+            }
+        }
+        // userId has no Specified flag, so only null decides whether it is written.
+        fenreto.net.chat.UserInfo userId = obj.userId;
+        if (userId != null)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(userId, writer);
+            Write(userId, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        if (obj.messageTypeSpecified)
+        {
+            // messageType and contentType are plain Int32 values with no mapping or range check,
+            // so any value is written and read back as is. A negative one also takes 10 bytes.
+            int messageType = obj.messageType;
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(messageType, writer);
+        }
+        if (obj.contentTypeSpecified)
+        {
+            int contentType = obj.contentType;
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(contentType, writer);
+        }
+        if (obj.langSpecified)
+        {
+            string lang = obj.lang;
+            if (lang != null)
+            {
+                ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+                ProtoWriter.WriteString(lang, writer);
+            }
+        }
+        if (obj.timestampSpecified)
+        {
+            long timestamp = obj.timestamp;
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(timestamp, writer);
+        }
+        if (obj.originPayloadSpecified)
+        {
+            string originPayload = obj.originPayload;
+            if (originPayload != null)
+            {
+                ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+                ProtoWriter.WriteString(originPayload, writer);
+            }
+        }
+        // Unknown fields from an earlier read follow field 9 here, not their original position.
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    /// <summary>
+    /// Reads a Message. Field numbers 1 to 9 and their wire types must stay in step with
+    /// Write(Message), or values land in the wrong member or fail to parse.
+    /// </summary>
+    private static fenreto.net.chat.Message Read(fenreto.net.chat.Message obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+            case 1:
+            {
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.Message();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                // Reading a scalar sets its Specified flag, so a field present on the wire, even
+                // with value 0, is written back on the next Write.
+                long num2 = reader.ReadInt64();
+                obj.index = num2;
+                obj.indexSpecified = true;
+                continue;
+            }
+            case 2:
+            {
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.Message();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                string text = reader.ReadString();
+                if (text != null)
+                {
+                    obj.payload = text;
+                }
+                obj.payloadSpecified = true;
+                continue;
+            }
+            case 3:
+            {
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.Message();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                string text = reader.ReadString();
+                if (text != null)
+                {
+                    obj.extraData = text;
+                }
+                obj.extraDataSpecified = true;
+                continue;
+            }
+            case 4:
+            {
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.Message();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                fenreto.net.chat.UserInfo userId = obj.userId;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                // The current userId is passed in, so a repeated field 4 merges into the same
+                // UserInfo instead of replacing it.
+                fenreto.net.chat.UserInfo userInfo = Read(userId, reader);
+                ProtoReader.EndSubItem(token, reader);
+                fenreto.net.chat.UserInfo use_value = userInfo;
+                // A null result keeps the previous userId.
+                if (use_value != null)
+                {
+                    obj.userId = use_value;
+                }
+                continue;
+            }
+            case 5:
+            {
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.Message();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                int num2 = reader.ReadInt32();
+                obj.messageType = num2;
+                obj.messageTypeSpecified = true;
+                continue;
+            }
+            case 6:
+            {
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.Message();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                int num2 = reader.ReadInt32();
+                obj.contentType = num2;
+                obj.contentTypeSpecified = true;
+                continue;
+            }
+            case 7:
+            {
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.Message();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                string text = reader.ReadString();
+                if (text != null)
+                {
+                    obj.lang = text;
+                }
+                obj.langSpecified = true;
+                continue;
+            }
+            case 8:
+            {
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.Message();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                long num2 = reader.ReadInt64();
+                obj.timestamp = num2;
+                obj.timestampSpecified = true;
+                continue;
+            }
+            case 9:
+            {
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.Message();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                string text = reader.ReadString();
+                if (text != null)
+                {
+                    obj.originPayload = text;
+                }
+                obj.originPayloadSpecified = true;
+                continue;
+            }
+            default:
+                if (obj == null)
+                {
+                    obj = new fenreto.net.chat.Message();
+                    ProtoReader.NoteObject(obj, reader);
+                }
+                reader.AppendExtensionData(obj);
+                continue;
+            }
+        }
+        // An empty stream or sub-item still yields a new Message, with no Specified flag set by
+        // this reader.
+        if (obj == null)
+        {
+            obj = new fenreto.net.chat.Message();
+            ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+}
