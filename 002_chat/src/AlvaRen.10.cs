@@ -1,3 +1,4 @@
+namespace fenreto.net.chat {
 public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Reads a SignInReq. Field 1 is a nested UserInfo and field 3 the game token. Every other
@@ -321,12 +322,12 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel {
             fenreto.net.chat.UserType type = obj.type;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             fenreto.net.chat.UserType userType = type;
-            // Wire numbers are fixed here: USER is 1, MANAGER is 2, ADMIN is 3. They do not depend
+            // Wire numbers are fixed here: NORMAL is 1, ADMIN is 2, MUTE is 3. They do not depend
             // on the enum's underlying values. The readers map the same numbers back, and any
             // other value throws.
-            if (userType != fenreto.net.chat.UserType.USER) {
-                if (userType != fenreto.net.chat.UserType.MANAGER) {
-                    if (userType != fenreto.net.chat.UserType.ADMIN) {
+            if (userType != fenreto.net.chat.UserType.NORMAL) {
+                if (userType != fenreto.net.chat.UserType.ADMIN) {
+                    if (userType != fenreto.net.chat.UserType.MUTE) {
                         ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)userType);
                     }
                     else {
@@ -473,8 +474,8 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel {
                                     ProtoBuf.ProtoReader.NoteObject((object)created, reader);
                                     obj = created;
                                 }
-                                // Only 1, 2 and 3 are accepted, matching the writer's USER,
-                                // MANAGER and ADMIN numbers.
+                                // Only 1, 2 and 3 are accepted, matching the writer's NORMAL,
+                                // ADMIN and MUTE numbers.
                                 int rawType = reader.ReadInt32();
                                 if (rawType != 1) {
                                     if (rawType != 2) {
@@ -482,15 +483,15 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel {
                                             reader.ThrowEnumException(typeof(fenreto.net.chat.UserType), rawType);
                                         }
                                         else {
-                                            parsedType = fenreto.net.chat.UserType.ADMIN;
+                                            parsedType = fenreto.net.chat.UserType.MUTE;
                                         }
                                     }
                                     else {
-                                        parsedType = fenreto.net.chat.UserType.MANAGER;
+                                        parsedType = fenreto.net.chat.UserType.ADMIN;
                                     }
                                 }
                                 else {
-                                    parsedType = fenreto.net.chat.UserType.USER;
+                                    parsedType = fenreto.net.chat.UserType.NORMAL;
                                 }
                                 fenreto.net.chat.UserType userType = parsedType;
                                 obj.type = userType;
@@ -597,14 +598,14 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel {
     }
 
     /// <summary>
-    /// Writes a bare UserType as field 1 with the numbers used inside UserInfo: USER 1, MANAGER 2,
-    /// ADMIN 3.
+    /// Writes a bare UserType as field 1 with the numbers used inside UserInfo: NORMAL 1, ADMIN 2,
+    /// MUTE 3.
     /// </summary>
     private static void Write(fenreto.net.chat.UserType obj, ProtoBuf.ProtoWriter writer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (obj != fenreto.net.chat.UserType.USER) {
-            if (obj != fenreto.net.chat.UserType.MANAGER) {
-                if (obj != fenreto.net.chat.UserType.ADMIN) {
+        if (obj != fenreto.net.chat.UserType.NORMAL) {
+            if (obj != fenreto.net.chat.UserType.ADMIN) {
+                if (obj != fenreto.net.chat.UserType.MUTE) {
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)obj);
                 }
                 else {
@@ -633,15 +634,15 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel {
                     reader.ThrowEnumException(typeof(fenreto.net.chat.UserType), raw);
                 }
                 else {
-                    result = fenreto.net.chat.UserType.ADMIN;
+                    result = fenreto.net.chat.UserType.MUTE;
                 }
             }
             else {
-                result = fenreto.net.chat.UserType.MANAGER;
+                result = fenreto.net.chat.UserType.ADMIN;
             }
         }
         else {
-            result = fenreto.net.chat.UserType.USER;
+            result = fenreto.net.chat.UserType.NORMAL;
         }
         return result;
     }
@@ -656,4 +657,5 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel {
         }
         return -1;
     }
+}
 }

@@ -5,6 +5,7 @@ using ProtoBuf;
 using fenreto.net.chat;
 
 
+namespace fenreto.net.chat {
 public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel{
 /// <summary>
 /// Reads one ChatRes from the stream. It returns the instance it was given, or a new one if that
@@ -872,4 +873,5 @@ ProtoBuf.ProtoWriter.EndSubItem((SubItemToken)f, (ProtoWriter)b);
 };
 };
 ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)(IExtensible)a, (ProtoWriter)b);}
+}
 }

@@ -1,3 +1,4 @@
+namespace fenreto.net.chat {
 public sealed partial class AlvaRen : global::ProtoBuf.Meta.TypeModel {
 
     /// <summary>
@@ -23,93 +24,93 @@ public sealed partial class AlvaRen : global::ProtoBuf.Meta.TypeModel {
                     }
                     // The wire value is an int32 varint that maps to ErrorCode through the
                     // explicit table below, not by a cast. The codes are not contiguous: 0, 100 to
-                    // 116, 999, 1000 and 9999. For example, wire 9999 decodes to NOT_AUTHED and
-                    // wire 100 to INVALID_PARAMETER. This table must stay identical to the one in
+                    // 116, 999, 1000 and 9999. For example, wire 9999 decodes to FAIL and
+                    // wire 100 to INVALID_PARAM. This table must stay identical to the one in
                     // every Write method, or a value will not survive a round trip.
                     int value = source.ReadInt32();
                     switch (value) {
                         case 0: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.NONE_ERROR;
+                            errorCode = global::fenreto.net.chat.ErrorCode.SUCCESS;
                             break;
                         }
                         case 9999: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.NOT_AUTHED;
+                            errorCode = global::fenreto.net.chat.ErrorCode.FAIL;
                             break;
                         }
                         case 100: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_PARAMETER;
+                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_PARAM;
                             break;
                         }
                         case 101: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.UNKNOWN_ROOM;
+                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_GAMECODE;
                             break;
                         }
                         case 102: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.NOT_JOINED;
+                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN;
                             break;
                         }
                         case 103: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_MESSAGES_COUNT;
+                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_ROOMTAG;
                             break;
                         }
                         case 104: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_MESSAGES_INDEX;
+                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_ROOMINFO;
                             break;
                         }
                         case 105: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.ALREADY_JOINED;
+                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME;
                             break;
                         }
                         case 106: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.FORBIDDEN;
+                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO;
                             break;
                         }
                         case 107: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.ALREADY_AUTHED;
+                            errorCode = global::fenreto.net.chat.ErrorCode.USER_NOT_FOUND;
                             break;
                         }
                         case 108: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.TOO_LARGE_MESSAGE_FAIL;
+                            errorCode = global::fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND;
                             break;
                         }
                         case 109: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_STRING;
+                            errorCode = global::fenreto.net.chat.ErrorCode.ALREADY_JOINED;
                             break;
                         }
                         case 110: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.ALREADY_EXIST_CHANNEL;
+                            errorCode = global::fenreto.net.chat.ErrorCode.NOT_JOINED;
                             break;
                         }
                         case 111: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.UNKNOWN_CHANNEL;
+                            errorCode = global::fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS;
                             break;
                         }
                         case 112: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.ALREADY_EXIST_USER;
+                            errorCode = global::fenreto.net.chat.ErrorCode.PERMISSION_DENIED;
                             break;
                         }
                         case 113: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.UNKNOWN_USER;
+                            errorCode = global::fenreto.net.chat.ErrorCode.LIMIT_QOS;
                             break;
                         }
                         case 114: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.BOTS_OPERATION_FAIL;
+                            errorCode = global::fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM;
                             break;
                         }
                         case 115: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.AUTH_FAIL;
+                            errorCode = global::fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG;
                             break;
                         }
                         case 116: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.CONNECT_FAIL;
+                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_MESSAGE;
                             break;
                         }
                         case 999: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.INTERNAL_FAIL;
+                            errorCode = global::fenreto.net.chat.ErrorCode.DB_FAIL;
                             break;
                         }
                         case 1000: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.UNKNOWN_SERVER_FAIL;
+                            errorCode = global::fenreto.net.chat.ErrorCode.UNKNOWN;
                             break;
                         }
                         // A number outside the table throws instead of being kept as extension
@@ -123,7 +124,7 @@ public sealed partial class AlvaRen : global::ProtoBuf.Meta.TypeModel {
                     }
                     // The error is assigned only after a known code is mapped. errorSpecified is
                     // then set, so a Write of this object emits field 1 again even when the value
-                    // is NONE_ERROR (wire 0).
+                    // is SUCCESS (wire 0).
                     instance.@error = errorCode;
                     instance.errorSpecified = true;
                     break;
@@ -311,89 +312,89 @@ public sealed partial class AlvaRen : global::ProtoBuf.Meta.TypeModel {
             global::fenreto.net.chat.ErrorCode errorCode = instance.@error;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Maps each ErrorCode to its wire number. The mapping must match the switch in every
-            // Read method, for example NOT_AUTHED to 9999 and INTERNAL_FAIL to 999.
+            // Read method, for example FAIL to 9999 and DB_FAIL to 999.
             switch (errorCode) {
-                case global::fenreto.net.chat.ErrorCode.NONE_ERROR: {
+                case global::fenreto.net.chat.ErrorCode.SUCCESS: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.NOT_AUTHED: {
+                case global::fenreto.net.chat.ErrorCode.FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(9999, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.INVALID_PARAMETER: {
+                case global::fenreto.net.chat.ErrorCode.INVALID_PARAM: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.UNKNOWN_ROOM: {
+                case global::fenreto.net.chat.ErrorCode.INVALID_GAMECODE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.NOT_JOINED: {
+                case global::fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.INVALID_MESSAGES_COUNT: {
+                case global::fenreto.net.chat.ErrorCode.INVALID_ROOMTAG: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.INVALID_MESSAGES_INDEX: {
+                case global::fenreto.net.chat.ErrorCode.INVALID_ROOMINFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.ALREADY_JOINED: {
+                case global::fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(105, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.FORBIDDEN: {
+                case global::fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(106, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.ALREADY_AUTHED: {
+                case global::fenreto.net.chat.ErrorCode.USER_NOT_FOUND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(107, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.TOO_LARGE_MESSAGE_FAIL: {
+                case global::fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(108, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.INVALID_STRING: {
+                case global::fenreto.net.chat.ErrorCode.ALREADY_JOINED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(109, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.ALREADY_EXIST_CHANNEL: {
+                case global::fenreto.net.chat.ErrorCode.NOT_JOINED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(110, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.UNKNOWN_CHANNEL: {
+                case global::fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(111, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.ALREADY_EXIST_USER: {
+                case global::fenreto.net.chat.ErrorCode.PERMISSION_DENIED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(112, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.UNKNOWN_USER: {
+                case global::fenreto.net.chat.ErrorCode.LIMIT_QOS: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(113, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.BOTS_OPERATION_FAIL: {
+                case global::fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(114, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.AUTH_FAIL: {
+                case global::fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(115, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.CONNECT_FAIL: {
+                case global::fenreto.net.chat.ErrorCode.INVALID_MESSAGE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(116, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.INTERNAL_FAIL: {
+                case global::fenreto.net.chat.ErrorCode.DB_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(999, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.UNKNOWN_SERVER_FAIL: {
+                case global::fenreto.net.chat.ErrorCode.UNKNOWN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(1000, dest);
                     break;
                 }
@@ -448,87 +449,87 @@ public sealed partial class AlvaRen : global::ProtoBuf.Meta.TypeModel {
                     int value = source.ReadInt32();
                     switch (value) {
                         case 0: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.NONE_ERROR;
+                            errorCode = global::fenreto.net.chat.ErrorCode.SUCCESS;
                             break;
                         }
                         case 9999: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.NOT_AUTHED;
+                            errorCode = global::fenreto.net.chat.ErrorCode.FAIL;
                             break;
                         }
                         case 100: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_PARAMETER;
+                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_PARAM;
                             break;
                         }
                         case 101: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.UNKNOWN_ROOM;
+                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_GAMECODE;
                             break;
                         }
                         case 102: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.NOT_JOINED;
+                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN;
                             break;
                         }
                         case 103: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_MESSAGES_COUNT;
+                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_ROOMTAG;
                             break;
                         }
                         case 104: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_MESSAGES_INDEX;
+                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_ROOMINFO;
                             break;
                         }
                         case 105: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.ALREADY_JOINED;
+                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME;
                             break;
                         }
                         case 106: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.FORBIDDEN;
+                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO;
                             break;
                         }
                         case 107: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.ALREADY_AUTHED;
+                            errorCode = global::fenreto.net.chat.ErrorCode.USER_NOT_FOUND;
                             break;
                         }
                         case 108: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.TOO_LARGE_MESSAGE_FAIL;
+                            errorCode = global::fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND;
                             break;
                         }
                         case 109: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_STRING;
+                            errorCode = global::fenreto.net.chat.ErrorCode.ALREADY_JOINED;
                             break;
                         }
                         case 110: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.ALREADY_EXIST_CHANNEL;
+                            errorCode = global::fenreto.net.chat.ErrorCode.NOT_JOINED;
                             break;
                         }
                         case 111: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.UNKNOWN_CHANNEL;
+                            errorCode = global::fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS;
                             break;
                         }
                         case 112: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.ALREADY_EXIST_USER;
+                            errorCode = global::fenreto.net.chat.ErrorCode.PERMISSION_DENIED;
                             break;
                         }
                         case 113: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.UNKNOWN_USER;
+                            errorCode = global::fenreto.net.chat.ErrorCode.LIMIT_QOS;
                             break;
                         }
                         case 114: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.BOTS_OPERATION_FAIL;
+                            errorCode = global::fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM;
                             break;
                         }
                         case 115: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.AUTH_FAIL;
+                            errorCode = global::fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG;
                             break;
                         }
                         case 116: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.CONNECT_FAIL;
+                            errorCode = global::fenreto.net.chat.ErrorCode.INVALID_MESSAGE;
                             break;
                         }
                         case 999: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.INTERNAL_FAIL;
+                            errorCode = global::fenreto.net.chat.ErrorCode.DB_FAIL;
                             break;
                         }
                         case 1000: {
-                            errorCode = global::fenreto.net.chat.ErrorCode.UNKNOWN_SERVER_FAIL;
+                            errorCode = global::fenreto.net.chat.ErrorCode.UNKNOWN;
                             break;
                         }
                         // An unrecognised error number stops the read with an exception. It is not
@@ -668,87 +669,87 @@ public sealed partial class AlvaRen : global::ProtoBuf.Meta.TypeModel {
             // Same ErrorCode table as the other Write methods. Adding a code means updating every
             // Write and Read switch together.
             switch (errorCode) {
-                case global::fenreto.net.chat.ErrorCode.NONE_ERROR: {
+                case global::fenreto.net.chat.ErrorCode.SUCCESS: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.NOT_AUTHED: {
+                case global::fenreto.net.chat.ErrorCode.FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(9999, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.INVALID_PARAMETER: {
+                case global::fenreto.net.chat.ErrorCode.INVALID_PARAM: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.UNKNOWN_ROOM: {
+                case global::fenreto.net.chat.ErrorCode.INVALID_GAMECODE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.NOT_JOINED: {
+                case global::fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.INVALID_MESSAGES_COUNT: {
+                case global::fenreto.net.chat.ErrorCode.INVALID_ROOMTAG: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.INVALID_MESSAGES_INDEX: {
+                case global::fenreto.net.chat.ErrorCode.INVALID_ROOMINFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.ALREADY_JOINED: {
+                case global::fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(105, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.FORBIDDEN: {
+                case global::fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(106, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.ALREADY_AUTHED: {
+                case global::fenreto.net.chat.ErrorCode.USER_NOT_FOUND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(107, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.TOO_LARGE_MESSAGE_FAIL: {
+                case global::fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(108, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.INVALID_STRING: {
+                case global::fenreto.net.chat.ErrorCode.ALREADY_JOINED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(109, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.ALREADY_EXIST_CHANNEL: {
+                case global::fenreto.net.chat.ErrorCode.NOT_JOINED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(110, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.UNKNOWN_CHANNEL: {
+                case global::fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(111, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.ALREADY_EXIST_USER: {
+                case global::fenreto.net.chat.ErrorCode.PERMISSION_DENIED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(112, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.UNKNOWN_USER: {
+                case global::fenreto.net.chat.ErrorCode.LIMIT_QOS: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(113, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.BOTS_OPERATION_FAIL: {
+                case global::fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(114, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.AUTH_FAIL: {
+                case global::fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(115, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.CONNECT_FAIL: {
+                case global::fenreto.net.chat.ErrorCode.INVALID_MESSAGE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(116, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.INTERNAL_FAIL: {
+                case global::fenreto.net.chat.ErrorCode.DB_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(999, dest);
                     break;
                 }
-                case global::fenreto.net.chat.ErrorCode.UNKNOWN_SERVER_FAIL: {
+                case global::fenreto.net.chat.ErrorCode.UNKNOWN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32(1000, dest);
                     break;
                 }
@@ -773,4 +774,5 @@ public sealed partial class AlvaRen : global::ProtoBuf.Meta.TypeModel {
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
+}
 }

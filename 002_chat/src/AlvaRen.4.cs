@@ -1,4 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, CS8981, IDE1006
+namespace fenreto.net.chat {
 public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
 {
   /// <summary>
@@ -28,107 +29,107 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
           {
             case 0:
             {
-              d = fenreto.net.chat.ErrorCode.NONE;
+              d = fenreto.net.chat.ErrorCode.SUCCESS;
               break;
             }
             case 9999:
             {
-              d = fenreto.net.chat.ErrorCode.UNKNOWN;
+              d = fenreto.net.chat.ErrorCode.FAIL;
               break;
             }
             case 100:
             {
-              d = fenreto.net.chat.ErrorCode.INVALID_PARAMETER;
+              d = fenreto.net.chat.ErrorCode.INVALID_PARAM;
               break;
             }
             case 101:
             {
-              d = fenreto.net.chat.ErrorCode.FORMAT_ERROR;
+              d = fenreto.net.chat.ErrorCode.INVALID_GAMECODE;
               break;
             }
             case 102:
             {
-              d = fenreto.net.chat.ErrorCode.TIMEOUT;
+              d = fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN;
               break;
             }
             case 103:
             {
-              d = fenreto.net.chat.ErrorCode.FORBIDDEN_STATE;
+              d = fenreto.net.chat.ErrorCode.INVALID_ROOMTAG;
               break;
             }
             case 104:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_DONE;
+              d = fenreto.net.chat.ErrorCode.INVALID_ROOMINFO;
               break;
             }
             case 105:
             {
-              d = fenreto.net.chat.ErrorCode.FULL;
+              d = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME;
               break;
             }
             case 106:
             {
-              d = fenreto.net.chat.ErrorCode.DUPLICATED;
+              d = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO;
               break;
             }
             case 107:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_EXIST;
+              d = fenreto.net.chat.ErrorCode.USER_NOT_FOUND;
               break;
             }
             case 108:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_NOT_EXIST;
+              d = fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND;
               break;
             }
             case 109:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_HOST;
+              d = fenreto.net.chat.ErrorCode.ALREADY_JOINED;
               break;
             }
             case 110:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_J2ME;
+              d = fenreto.net.chat.ErrorCode.NOT_JOINED;
               break;
             }
             case 111:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_ROOM;
+              d = fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS;
               break;
             }
             case 112:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_CHANNEL;
+              d = fenreto.net.chat.ErrorCode.PERMISSION_DENIED;
               break;
             }
             case 113:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_LOBBY;
+              d = fenreto.net.chat.ErrorCode.LIMIT_QOS;
               break;
             }
             case 114:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_ALLOWED;
+              d = fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM;
               break;
             }
             case 115:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_KICKED;
+              d = fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG;
               break;
             }
             case 116:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_NTF_ENTER;
+              d = fenreto.net.chat.ErrorCode.INVALID_MESSAGE;
               break;
             }
             case 999:
             {
-              d = fenreto.net.chat.ErrorCode.UNSUPPORTED;
+              d = fenreto.net.chat.ErrorCode.DB_FAIL;
               break;
             }
             case 1000:
             {
-              d = fenreto.net.chat.ErrorCode.INTERNAL;
+              d = fenreto.net.chat.ErrorCode.UNKNOWN;
               break;
             }
             // Any number outside the table throws instead of being kept, so a server that adds a
@@ -140,7 +141,7 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
             }
           }
           a.error = d;
-          // Set even for NONE (0), so an explicit success can be told apart from a reply with no
+          // Set even for SUCCESS (0), so an explicit success can be told apart from a reply with no
           // error field.
           a.errorSpecified = true;
           continue;
@@ -176,24 +177,24 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
   }
   /// <summary>
   /// Writes the algorithm as field 1 with no presence check, so every caller emits this field. The
-  /// numbers are shifted by one from the names' order: UNDEFINED is 1, not 0.
+  /// numbers are shifted by one from the names' order: NONE is 1, not 0.
   /// </summary>
   private static void Write(fenreto.net.chat.HMACType a, ProtoBuf.ProtoWriter b)
   {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
     switch (a)
     {
-      case fenreto.net.chat.HMACType.UNDEFINED:
+      case fenreto.net.chat.HMACType.NONE:
       {
         ProtoBuf.ProtoWriter.WriteInt32(1, b);
         break;
       }
-      case fenreto.net.chat.HMACType.HMAC_SHA256:
+      case fenreto.net.chat.HMACType.SHA1:
       {
         ProtoBuf.ProtoWriter.WriteInt32(2, b);
         break;
       }
-      case fenreto.net.chat.HMACType.HMAC_SHA512:
+      case fenreto.net.chat.HMACType.SHA256:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3, b);
         break;
@@ -219,17 +220,17 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
     {
       case 1:
       {
-        c = fenreto.net.chat.HMACType.UNDEFINED;
+        c = fenreto.net.chat.HMACType.NONE;
         break;
       }
       case 2:
       {
-        c = fenreto.net.chat.HMACType.HMAC_SHA256;
+        c = fenreto.net.chat.HMACType.SHA1;
         break;
       }
       case 3:
       {
-        c = fenreto.net.chat.HMACType.HMAC_SHA512;
+        c = fenreto.net.chat.HMACType.SHA256;
         break;
       }
       default:
@@ -426,114 +427,114 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
     if (a.GetType() != typeof(fenreto.net.chat.InviteRes))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(fenreto.net.chat.InviteRes), a.GetType());
     // With errorSpecified false nothing is written for field 1, even when error holds a value. For
-    // example, UNKNOWN is sent as header 0x08 followed by the two varint bytes 0x8F 0x4E for 9999.
+    // example, FAIL is sent as header 0x08 followed by the two varint bytes 0x8F 0x4E for 9999.
     if (a.errorSpecified)
     {
       fenreto.net.chat.ErrorCode d = a.error;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
       switch (d)
       {
-        case fenreto.net.chat.ErrorCode.NONE:
+        case fenreto.net.chat.ErrorCode.SUCCESS:
         {
           ProtoBuf.ProtoWriter.WriteInt32(0, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.UNKNOWN:
+        case fenreto.net.chat.ErrorCode.FAIL:
         {
           ProtoBuf.ProtoWriter.WriteInt32(9999, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.INVALID_PARAMETER:
+        case fenreto.net.chat.ErrorCode.INVALID_PARAM:
         {
           ProtoBuf.ProtoWriter.WriteInt32(100, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.FORMAT_ERROR:
+        case fenreto.net.chat.ErrorCode.INVALID_GAMECODE:
         {
           ProtoBuf.ProtoWriter.WriteInt32(101, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.TIMEOUT:
+        case fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN:
         {
           ProtoBuf.ProtoWriter.WriteInt32(102, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.FORBIDDEN_STATE:
+        case fenreto.net.chat.ErrorCode.INVALID_ROOMTAG:
         {
           ProtoBuf.ProtoWriter.WriteInt32(103, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_DONE:
+        case fenreto.net.chat.ErrorCode.INVALID_ROOMINFO:
         {
           ProtoBuf.ProtoWriter.WriteInt32(104, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.FULL:
+        case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME:
         {
           ProtoBuf.ProtoWriter.WriteInt32(105, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.DUPLICATED:
+        case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO:
         {
           ProtoBuf.ProtoWriter.WriteInt32(106, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_EXIST:
+        case fenreto.net.chat.ErrorCode.USER_NOT_FOUND:
         {
           ProtoBuf.ProtoWriter.WriteInt32(107, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_NOT_EXIST:
+        case fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND:
         {
           ProtoBuf.ProtoWriter.WriteInt32(108, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_HOST:
+        case fenreto.net.chat.ErrorCode.ALREADY_JOINED:
         {
           ProtoBuf.ProtoWriter.WriteInt32(109, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_J2ME:
+        case fenreto.net.chat.ErrorCode.NOT_JOINED:
         {
           ProtoBuf.ProtoWriter.WriteInt32(110, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_ROOM:
+        case fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS:
         {
           ProtoBuf.ProtoWriter.WriteInt32(111, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_CHANNEL:
+        case fenreto.net.chat.ErrorCode.PERMISSION_DENIED:
         {
           ProtoBuf.ProtoWriter.WriteInt32(112, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_LOBBY:
+        case fenreto.net.chat.ErrorCode.LIMIT_QOS:
         {
           ProtoBuf.ProtoWriter.WriteInt32(113, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_ALLOWED:
+        case fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM:
         {
           ProtoBuf.ProtoWriter.WriteInt32(114, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_KICKED:
+        case fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG:
         {
           ProtoBuf.ProtoWriter.WriteInt32(115, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_NTF_ENTER:
+        case fenreto.net.chat.ErrorCode.INVALID_MESSAGE:
         {
           ProtoBuf.ProtoWriter.WriteInt32(116, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.UNSUPPORTED:
+        case fenreto.net.chat.ErrorCode.DB_FAIL:
         {
           ProtoBuf.ProtoWriter.WriteInt32(999, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.INTERNAL:
+        case fenreto.net.chat.ErrorCode.UNKNOWN:
         {
           ProtoBuf.ProtoWriter.WriteInt32(1000, b);
           break;
@@ -568,107 +569,107 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
           {
             case 0:
             {
-              d = fenreto.net.chat.ErrorCode.NONE;
+              d = fenreto.net.chat.ErrorCode.SUCCESS;
               break;
             }
             case 9999:
             {
-              d = fenreto.net.chat.ErrorCode.UNKNOWN;
+              d = fenreto.net.chat.ErrorCode.FAIL;
               break;
             }
             case 100:
             {
-              d = fenreto.net.chat.ErrorCode.INVALID_PARAMETER;
+              d = fenreto.net.chat.ErrorCode.INVALID_PARAM;
               break;
             }
             case 101:
             {
-              d = fenreto.net.chat.ErrorCode.FORMAT_ERROR;
+              d = fenreto.net.chat.ErrorCode.INVALID_GAMECODE;
               break;
             }
             case 102:
             {
-              d = fenreto.net.chat.ErrorCode.TIMEOUT;
+              d = fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN;
               break;
             }
             case 103:
             {
-              d = fenreto.net.chat.ErrorCode.FORBIDDEN_STATE;
+              d = fenreto.net.chat.ErrorCode.INVALID_ROOMTAG;
               break;
             }
             case 104:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_DONE;
+              d = fenreto.net.chat.ErrorCode.INVALID_ROOMINFO;
               break;
             }
             case 105:
             {
-              d = fenreto.net.chat.ErrorCode.FULL;
+              d = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME;
               break;
             }
             case 106:
             {
-              d = fenreto.net.chat.ErrorCode.DUPLICATED;
+              d = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO;
               break;
             }
             case 107:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_EXIST;
+              d = fenreto.net.chat.ErrorCode.USER_NOT_FOUND;
               break;
             }
             case 108:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_NOT_EXIST;
+              d = fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND;
               break;
             }
             case 109:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_HOST;
+              d = fenreto.net.chat.ErrorCode.ALREADY_JOINED;
               break;
             }
             case 110:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_J2ME;
+              d = fenreto.net.chat.ErrorCode.NOT_JOINED;
               break;
             }
             case 111:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_ROOM;
+              d = fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS;
               break;
             }
             case 112:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_CHANNEL;
+              d = fenreto.net.chat.ErrorCode.PERMISSION_DENIED;
               break;
             }
             case 113:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_LOBBY;
+              d = fenreto.net.chat.ErrorCode.LIMIT_QOS;
               break;
             }
             case 114:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_ALLOWED;
+              d = fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM;
               break;
             }
             case 115:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_KICKED;
+              d = fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG;
               break;
             }
             case 116:
             {
-              d = fenreto.net.chat.ErrorCode.ALREADY_NTF_ENTER;
+              d = fenreto.net.chat.ErrorCode.INVALID_MESSAGE;
               break;
             }
             case 999:
             {
-              d = fenreto.net.chat.ErrorCode.UNSUPPORTED;
+              d = fenreto.net.chat.ErrorCode.DB_FAIL;
               break;
             }
             case 1000:
             {
-              d = fenreto.net.chat.ErrorCode.INTERNAL;
+              d = fenreto.net.chat.ErrorCode.UNKNOWN;
               break;
             }
             default:
@@ -724,7 +725,7 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
       // Written as a plain int32 varint. For example, channel 5 becomes 0x18 0x05, since (3 << 3)
       // | 0 = 24. Negative numbers take ten bytes.
       int h = a.channelNo;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteInt32(h, b);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -787,114 +788,114 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
   {
     if (a.GetType() != typeof(fenreto.net.chat.JoinChannelRes))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(fenreto.net.chat.JoinChannelRes), a.GetType());
-    // NONE is written as 0 only when errorSpecified is set; otherwise the field is absent.
+    // SUCCESS is written as 0 only when errorSpecified is set; otherwise the field is absent.
     if (a.errorSpecified)
     {
       fenreto.net.chat.ErrorCode d = a.error;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
       switch (d)
       {
-        case fenreto.net.chat.ErrorCode.NONE:
+        case fenreto.net.chat.ErrorCode.SUCCESS:
         {
           ProtoBuf.ProtoWriter.WriteInt32(0, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.UNKNOWN:
+        case fenreto.net.chat.ErrorCode.FAIL:
         {
           ProtoBuf.ProtoWriter.WriteInt32(9999, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.INVALID_PARAMETER:
+        case fenreto.net.chat.ErrorCode.INVALID_PARAM:
         {
           ProtoBuf.ProtoWriter.WriteInt32(100, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.FORMAT_ERROR:
+        case fenreto.net.chat.ErrorCode.INVALID_GAMECODE:
         {
           ProtoBuf.ProtoWriter.WriteInt32(101, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.TIMEOUT:
+        case fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN:
         {
           ProtoBuf.ProtoWriter.WriteInt32(102, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.FORBIDDEN_STATE:
+        case fenreto.net.chat.ErrorCode.INVALID_ROOMTAG:
         {
           ProtoBuf.ProtoWriter.WriteInt32(103, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_DONE:
+        case fenreto.net.chat.ErrorCode.INVALID_ROOMINFO:
         {
           ProtoBuf.ProtoWriter.WriteInt32(104, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.FULL:
+        case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME:
         {
           ProtoBuf.ProtoWriter.WriteInt32(105, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.DUPLICATED:
+        case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO:
         {
           ProtoBuf.ProtoWriter.WriteInt32(106, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_EXIST:
+        case fenreto.net.chat.ErrorCode.USER_NOT_FOUND:
         {
           ProtoBuf.ProtoWriter.WriteInt32(107, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_NOT_EXIST:
+        case fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND:
         {
           ProtoBuf.ProtoWriter.WriteInt32(108, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_HOST:
+        case fenreto.net.chat.ErrorCode.ALREADY_JOINED:
         {
           ProtoBuf.ProtoWriter.WriteInt32(109, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_J2ME:
+        case fenreto.net.chat.ErrorCode.NOT_JOINED:
         {
           ProtoBuf.ProtoWriter.WriteInt32(110, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_ROOM:
+        case fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS:
         {
           ProtoBuf.ProtoWriter.WriteInt32(111, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_CHANNEL:
+        case fenreto.net.chat.ErrorCode.PERMISSION_DENIED:
         {
           ProtoBuf.ProtoWriter.WriteInt32(112, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_LOBBY:
+        case fenreto.net.chat.ErrorCode.LIMIT_QOS:
         {
           ProtoBuf.ProtoWriter.WriteInt32(113, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_ALLOWED:
+        case fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM:
         {
           ProtoBuf.ProtoWriter.WriteInt32(114, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_KICKED:
+        case fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG:
         {
           ProtoBuf.ProtoWriter.WriteInt32(115, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.ALREADY_NTF_ENTER:
+        case fenreto.net.chat.ErrorCode.INVALID_MESSAGE:
         {
           ProtoBuf.ProtoWriter.WriteInt32(116, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.UNSUPPORTED:
+        case fenreto.net.chat.ErrorCode.DB_FAIL:
         {
           ProtoBuf.ProtoWriter.WriteInt32(999, b);
           break;
         }
-        case fenreto.net.chat.ErrorCode.INTERNAL:
+        case fenreto.net.chat.ErrorCode.UNKNOWN:
         {
           ProtoBuf.ProtoWriter.WriteInt32(1000, b);
           break;
@@ -919,10 +920,11 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
     if (a.channelNoSpecified)
     {
       int g = a.channelNo;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteInt32(g, b);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
 }
 #pragma warning restore CS1591, CS0612, CS3021, CS8981, IDE1006
+}

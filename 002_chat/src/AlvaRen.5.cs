@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 
+namespace fenreto.net.chat {
 public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
 {
 
@@ -607,4 +608,5 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
+}
 }

@@ -2,6 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using fenreto.net.chat;
+namespace fenreto.net.chat {
 public sealed partial class AlvaRen : TypeModel
 {
     /// <summary>
@@ -37,67 +38,67 @@ public sealed partial class AlvaRen : TypeModel
                 switch (num2 = reader.ReadInt32())
                 {
                 case 0:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_ERROR;
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.SUCCESS;
                     break;
                 case 9999:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.UNEXPECTED_RESULT;
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.FAIL;
                     break;
                 case 100:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_USERINFO;
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_PARAM;
                     break;
                 case 101:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_ROOM_INFO;
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_GAMECODE;
                     break;
                 case 102:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RECEIVER_LIST;
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN;
                     break;
                 case 103:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_BACK_NODE_INFO;
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_ROOMTAG;
                     break;
                 case 104:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_INFO;
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_ROOMINFO;
                     break;
                 case 105:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_REQ_ADDRESS;
-                    break;
-                case 106:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_REQ_PORT;
-                    break;
-                case 107:
                     leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME;
                     break;
+                case 106:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO;
+                    break;
+                case 107:
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.USER_NOT_FOUND;
+                    break;
                 case 108:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CONTENTS_CODE;
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND;
                     break;
                 case 109:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CONTENTS_VALUE;
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.ALREADY_JOINED;
                     break;
                 case 110:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RESERVED1;
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.NOT_JOINED;
                     break;
                 case 111:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RESERVED2;
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS;
                     break;
                 case 112:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RESERVED3;
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.PERMISSION_DENIED;
                     break;
                 case 113:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RESERVED4;
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.LIMIT_QOS;
                     break;
                 case 114:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RESERVED5;
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM;
                     break;
                 case 115:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_OVERMAXCOUNT;
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG;
                     break;
                 case 116:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_ALREADY_EXIST_CHANNEL;
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_MESSAGE;
                     break;
                 case 999:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.RESULT_FAIL;
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.DB_FAIL;
                     break;
                 case 1000:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.RESULT_SUCCESS;
+                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.UNKNOWN;
                     break;
                 default:
                     // ThrowEnumException throws, so the assignment below is reached only with a
@@ -106,7 +107,7 @@ public sealed partial class AlvaRen : TypeModel
                     break;
                 }
                 // If field 1 occurs more than once, the last occurrence wins. The flag is set even
-                // for code 0 (INVALID_ERROR), so a round trip writes the field back instead of
+                // for code 0 (SUCCESS), so a round trip writes the field back instead of
                 // dropping it as a default.
                 obj.error = leaveChannelRes_error_lvalue;
                 obj.errorSpecified = true;
@@ -186,19 +187,19 @@ public sealed partial class AlvaRen : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             switch (reason)
             {
-            case fenreto.net.chat.LeaveRoomNtf.Reason.LR_USER:
+            case fenreto.net.chat.LeaveRoomNtf.Reason.BY_REQUEST:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case fenreto.net.chat.LeaveRoomNtf.Reason.LR_PING_TIMEOUT:
+            case fenreto.net.chat.LeaveRoomNtf.Reason.BY_ORDER:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case fenreto.net.chat.LeaveRoomNtf.Reason.LR_BACK_NODE:
+            case fenreto.net.chat.LeaveRoomNtf.Reason.DISCONNECTED:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case fenreto.net.chat.LeaveRoomNtf.Reason.LR_INVALID_PING_REQ:
+            case fenreto.net.chat.LeaveRoomNtf.Reason.DESTROYED_ROOM:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case fenreto.net.chat.LeaveRoomNtf.Reason.LR_FORCE:
+            case fenreto.net.chat.LeaveRoomNtf.Reason.KICKED:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
             default:
@@ -271,19 +272,19 @@ public sealed partial class AlvaRen : TypeModel
                 switch (num2 = reader.ReadInt32())
                 {
                 case 1:
-                    leaveRoomNtf_reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.LR_USER;
+                    leaveRoomNtf_reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.BY_REQUEST;
                     break;
                 case 2:
-                    leaveRoomNtf_reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.LR_PING_TIMEOUT;
+                    leaveRoomNtf_reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.BY_ORDER;
                     break;
                 case 3:
-                    leaveRoomNtf_reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.LR_BACK_NODE;
+                    leaveRoomNtf_reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.DISCONNECTED;
                     break;
                 case 4:
-                    leaveRoomNtf_reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.LR_INVALID_PING_REQ;
+                    leaveRoomNtf_reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.DESTROYED_ROOM;
                     break;
                 case 5:
-                    leaveRoomNtf_reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.LR_FORCE;
+                    leaveRoomNtf_reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.KICKED;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(fenreto.net.chat.LeaveRoomNtf.Reason), num2);
@@ -319,19 +320,19 @@ public sealed partial class AlvaRen : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj)
         {
-        case fenreto.net.chat.LeaveRoomNtf.Reason.LR_USER:
+        case fenreto.net.chat.LeaveRoomNtf.Reason.BY_REQUEST:
             ProtoWriter.WriteInt32(1, writer);
             break;
-        case fenreto.net.chat.LeaveRoomNtf.Reason.LR_PING_TIMEOUT:
+        case fenreto.net.chat.LeaveRoomNtf.Reason.BY_ORDER:
             ProtoWriter.WriteInt32(2, writer);
             break;
-        case fenreto.net.chat.LeaveRoomNtf.Reason.LR_BACK_NODE:
+        case fenreto.net.chat.LeaveRoomNtf.Reason.DISCONNECTED:
             ProtoWriter.WriteInt32(3, writer);
             break;
-        case fenreto.net.chat.LeaveRoomNtf.Reason.LR_INVALID_PING_REQ:
+        case fenreto.net.chat.LeaveRoomNtf.Reason.DESTROYED_ROOM:
             ProtoWriter.WriteInt32(4, writer);
             break;
-        case fenreto.net.chat.LeaveRoomNtf.Reason.LR_FORCE:
+        case fenreto.net.chat.LeaveRoomNtf.Reason.KICKED:
             ProtoWriter.WriteInt32(5, writer);
             break;
         default:
@@ -351,19 +352,19 @@ public sealed partial class AlvaRen : TypeModel
         switch (num = reader.ReadInt32())
         {
         case 1:
-            leaveRoomNtf_Reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.LR_USER;
+            leaveRoomNtf_Reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.BY_REQUEST;
             break;
         case 2:
-            leaveRoomNtf_Reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.LR_PING_TIMEOUT;
+            leaveRoomNtf_Reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.BY_ORDER;
             break;
         case 3:
-            leaveRoomNtf_Reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.LR_BACK_NODE;
+            leaveRoomNtf_Reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.DISCONNECTED;
             break;
         case 4:
-            leaveRoomNtf_Reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.LR_INVALID_PING_REQ;
+            leaveRoomNtf_Reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.DESTROYED_ROOM;
             break;
         case 5:
-            leaveRoomNtf_Reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.LR_FORCE;
+            leaveRoomNtf_Reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.KICKED;
             break;
         default:
             reader.ThrowEnumException(typeof(fenreto.net.chat.LeaveRoomNtf.Reason), num);
@@ -467,7 +468,7 @@ public sealed partial class AlvaRen : TypeModel
     }
     /// <summary>
     /// Writes only the error code, and only when errorSpecified is true. For example,
-    /// RESULT_SUCCESS becomes the header byte 0x08 (field 1 shifted left by 3, with varint type 0),
+    /// UNKNOWN becomes the header byte 0x08 (field 1 shifted left by 3, with varint type 0),
     /// followed by 1000 as the varint bytes 0xE8 0x07.
     /// </summary>
     private static void Write(fenreto.net.chat.LeaveRoomRes obj, ProtoWriter writer)
@@ -485,67 +486,67 @@ public sealed partial class AlvaRen : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (error)
             {
-            case fenreto.net.chat.ErrorCode.INVALID_ERROR:
+            case fenreto.net.chat.ErrorCode.SUCCESS:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case fenreto.net.chat.ErrorCode.UNEXPECTED_RESULT:
+            case fenreto.net.chat.ErrorCode.FAIL:
                 ProtoWriter.WriteInt32(9999, writer);
                 break;
-            case fenreto.net.chat.ErrorCode.INVALID_USERINFO:
+            case fenreto.net.chat.ErrorCode.INVALID_PARAM:
                 ProtoWriter.WriteInt32(100, writer);
                 break;
-            case fenreto.net.chat.ErrorCode.INVALID_ROOM_INFO:
+            case fenreto.net.chat.ErrorCode.INVALID_GAMECODE:
                 ProtoWriter.WriteInt32(101, writer);
                 break;
-            case fenreto.net.chat.ErrorCode.INVALID_RECEIVER_LIST:
+            case fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN:
                 ProtoWriter.WriteInt32(102, writer);
                 break;
-            case fenreto.net.chat.ErrorCode.INVALID_BACK_NODE_INFO:
+            case fenreto.net.chat.ErrorCode.INVALID_ROOMTAG:
                 ProtoWriter.WriteInt32(103, writer);
                 break;
-            case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_INFO:
+            case fenreto.net.chat.ErrorCode.INVALID_ROOMINFO:
                 ProtoWriter.WriteInt32(104, writer);
                 break;
-            case fenreto.net.chat.ErrorCode.INVALID_REQ_ADDRESS:
+            case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME:
                 ProtoWriter.WriteInt32(105, writer);
                 break;
-            case fenreto.net.chat.ErrorCode.INVALID_REQ_PORT:
+            case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO:
                 ProtoWriter.WriteInt32(106, writer);
                 break;
-            case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME:
+            case fenreto.net.chat.ErrorCode.USER_NOT_FOUND:
                 ProtoWriter.WriteInt32(107, writer);
                 break;
-            case fenreto.net.chat.ErrorCode.INVALID_CONTENTS_CODE:
+            case fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND:
                 ProtoWriter.WriteInt32(108, writer);
                 break;
-            case fenreto.net.chat.ErrorCode.INVALID_CONTENTS_VALUE:
+            case fenreto.net.chat.ErrorCode.ALREADY_JOINED:
                 ProtoWriter.WriteInt32(109, writer);
                 break;
-            case fenreto.net.chat.ErrorCode.INVALID_RESERVED1:
+            case fenreto.net.chat.ErrorCode.NOT_JOINED:
                 ProtoWriter.WriteInt32(110, writer);
                 break;
-            case fenreto.net.chat.ErrorCode.INVALID_RESERVED2:
+            case fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS:
                 ProtoWriter.WriteInt32(111, writer);
                 break;
-            case fenreto.net.chat.ErrorCode.INVALID_RESERVED3:
+            case fenreto.net.chat.ErrorCode.PERMISSION_DENIED:
                 ProtoWriter.WriteInt32(112, writer);
                 break;
-            case fenreto.net.chat.ErrorCode.INVALID_RESERVED4:
+            case fenreto.net.chat.ErrorCode.LIMIT_QOS:
                 ProtoWriter.WriteInt32(113, writer);
                 break;
-            case fenreto.net.chat.ErrorCode.INVALID_RESERVED5:
+            case fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM:
                 ProtoWriter.WriteInt32(114, writer);
                 break;
-            case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_OVERMAXCOUNT:
+            case fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG:
                 ProtoWriter.WriteInt32(115, writer);
                 break;
-            case fenreto.net.chat.ErrorCode.INVALID_ALREADY_EXIST_CHANNEL:
+            case fenreto.net.chat.ErrorCode.INVALID_MESSAGE:
                 ProtoWriter.WriteInt32(116, writer);
                 break;
-            case fenreto.net.chat.ErrorCode.RESULT_FAIL:
+            case fenreto.net.chat.ErrorCode.DB_FAIL:
                 ProtoWriter.WriteInt32(999, writer);
                 break;
-            case fenreto.net.chat.ErrorCode.RESULT_SUCCESS:
+            case fenreto.net.chat.ErrorCode.UNKNOWN:
                 ProtoWriter.WriteInt32(1000, writer);
                 break;
             default:
@@ -577,67 +578,67 @@ public sealed partial class AlvaRen : TypeModel
                 switch (num2 = reader.ReadInt32())
                 {
                 case 0:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_ERROR;
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.SUCCESS;
                     break;
                 case 9999:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.UNEXPECTED_RESULT;
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.FAIL;
                     break;
                 case 100:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_USERINFO;
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_PARAM;
                     break;
                 case 101:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_ROOM_INFO;
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_GAMECODE;
                     break;
                 case 102:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RECEIVER_LIST;
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN;
                     break;
                 case 103:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_BACK_NODE_INFO;
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_ROOMTAG;
                     break;
                 case 104:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_INFO;
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_ROOMINFO;
                     break;
                 case 105:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_REQ_ADDRESS;
-                    break;
-                case 106:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_REQ_PORT;
-                    break;
-                case 107:
                     leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME;
                     break;
+                case 106:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO;
+                    break;
+                case 107:
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.USER_NOT_FOUND;
+                    break;
                 case 108:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CONTENTS_CODE;
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND;
                     break;
                 case 109:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CONTENTS_VALUE;
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.ALREADY_JOINED;
                     break;
                 case 110:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RESERVED1;
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.NOT_JOINED;
                     break;
                 case 111:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RESERVED2;
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS;
                     break;
                 case 112:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RESERVED3;
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.PERMISSION_DENIED;
                     break;
                 case 113:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RESERVED4;
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.LIMIT_QOS;
                     break;
                 case 114:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_RESERVED5;
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM;
                     break;
                 case 115:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_OVERMAXCOUNT;
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG;
                     break;
                 case 116:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_ALREADY_EXIST_CHANNEL;
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_MESSAGE;
                     break;
                 case 999:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.RESULT_FAIL;
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.DB_FAIL;
                     break;
                 case 1000:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.RESULT_SUCCESS;
+                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.UNKNOWN;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(fenreto.net.chat.ErrorCode), num2);
@@ -912,4 +913,5 @@ public sealed partial class AlvaRen : TypeModel
         }
         return obj;
     }
+}
 }

@@ -1,25 +1,26 @@
+namespace fenreto.net.chat {
 public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes the value as a Variant under field number 1. The number written comes from this
-    /// switch, not from the enum's underlying value. For example, CONTENT_TEXT goes out as 1 and
-    /// CONTENT_FILETYPE as 4.
+    /// switch, not from the enum's underlying value. For example, TEXT goes out as 1 and
+    /// DEEP_LINK as 4.
     /// </summary>
     private static void Write(fenreto.net.chat.Message.ContentType i, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (i)
         {
-            case fenreto.net.chat.Message.ContentType.CONTENT_TEXT:
+            case fenreto.net.chat.Message.ContentType.TEXT:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case fenreto.net.chat.Message.ContentType.CONTENT_ATTACH:
+            case fenreto.net.chat.Message.ContentType.PHOTO:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case fenreto.net.chat.Message.ContentType.CONTENT_WORD:
+            case fenreto.net.chat.Message.ContentType.FILE:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case fenreto.net.chat.Message.ContentType.CONTENT_FILETYPE:
+            case fenreto.net.chat.Message.ContentType.DEEP_LINK:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
@@ -42,16 +43,16 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
         switch (num)
         {
             case 1:
-                result = fenreto.net.chat.Message.ContentType.CONTENT_TEXT;
+                result = fenreto.net.chat.Message.ContentType.TEXT;
                 break;
             case 2:
-                result = fenreto.net.chat.Message.ContentType.CONTENT_ATTACH;
+                result = fenreto.net.chat.Message.ContentType.PHOTO;
                 break;
             case 3:
-                result = fenreto.net.chat.Message.ContentType.CONTENT_WORD;
+                result = fenreto.net.chat.Message.ContentType.FILE;
                 break;
             case 4:
-                result = fenreto.net.chat.Message.ContentType.CONTENT_FILETYPE;
+                result = fenreto.net.chat.Message.ContentType.DEEP_LINK;
                 break;
             default:
                 reader.ThrowEnumException(typeof(fenreto.net.chat.Message.ContentType), num);
@@ -62,7 +63,7 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Same scheme as ContentType. Members run 1 to 9 and MSG_SYSTEM jumps to 100. A new member
+    /// Same scheme as ContentType. Members run 1 to 9 and GAME_DEFINED jumps to 100. A new member
     /// needs a number that collides with none of these, added in both this method and the reader.
     /// </summary>
     private static void Write(fenreto.net.chat.Message.MessageType i, ProtoBuf.ProtoWriter writer)
@@ -70,35 +71,35 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (i)
         {
-            case fenreto.net.chat.Message.MessageType.MSG_CH_NORMAL:
+            case fenreto.net.chat.Message.MessageType.CHATTING:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case fenreto.net.chat.Message.MessageType.MSG_CH_WORD:
+            case fenreto.net.chat.Message.MessageType.JOIN:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case fenreto.net.chat.Message.MessageType.MSG_CH_ITEM:
+            case fenreto.net.chat.Message.MessageType.LEAVE:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case fenreto.net.chat.Message.MessageType.MSG_CH_GUILDRECRUIT:
+            case fenreto.net.chat.Message.MessageType.INVITATION:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case fenreto.net.chat.Message.MessageType.MSG_CH_FILE:
+            case fenreto.net.chat.Message.MessageType.TYPING_BEGIN:
                 ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case fenreto.net.chat.Message.MessageType.MSG_CH_SHOP:
+            case fenreto.net.chat.Message.MessageType.TYPING_END:
                 ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
-            case fenreto.net.chat.Message.MessageType.MSG_CH_ZONE:
+            case fenreto.net.chat.Message.MessageType.NOTIFICATION:
                 ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
-            case fenreto.net.chat.Message.MessageType.MSG_WHISPER:
+            case fenreto.net.chat.Message.MessageType.SYSTEM:
                 ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                 break;
-            case fenreto.net.chat.Message.MessageType.MSG_WHISPER_FILE:
+            case fenreto.net.chat.Message.MessageType.ADMIN:
                 ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                 break;
-            case fenreto.net.chat.Message.MessageType.MSG_SYSTEM:
-                // MSG_SYSTEM is 100, not 10.
+            case fenreto.net.chat.Message.MessageType.GAME_DEFINED:
+                // GAME_DEFINED is 100, not 10.
                 ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                 break;
             default:
@@ -108,7 +109,7 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Must mirror the writer case for case. For example, wire 9 reads back as MSG_WHISPER_FILE,
+    /// Must mirror the writer case for case. For example, wire 9 reads back as ADMIN,
     /// while 10 or 99 has no case and throws.
     /// </summary>
     private static fenreto.net.chat.Message.MessageType Read(fenreto.net.chat.Message.MessageType i, ProtoBuf.ProtoReader reader)
@@ -118,34 +119,34 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
         switch (num)
         {
             case 1:
-                result = fenreto.net.chat.Message.MessageType.MSG_CH_NORMAL;
+                result = fenreto.net.chat.Message.MessageType.CHATTING;
                 break;
             case 2:
-                result = fenreto.net.chat.Message.MessageType.MSG_CH_WORD;
+                result = fenreto.net.chat.Message.MessageType.JOIN;
                 break;
             case 3:
-                result = fenreto.net.chat.Message.MessageType.MSG_CH_ITEM;
+                result = fenreto.net.chat.Message.MessageType.LEAVE;
                 break;
             case 4:
-                result = fenreto.net.chat.Message.MessageType.MSG_CH_GUILDRECRUIT;
+                result = fenreto.net.chat.Message.MessageType.INVITATION;
                 break;
             case 5:
-                result = fenreto.net.chat.Message.MessageType.MSG_CH_FILE;
+                result = fenreto.net.chat.Message.MessageType.TYPING_BEGIN;
                 break;
             case 6:
-                result = fenreto.net.chat.Message.MessageType.MSG_CH_SHOP;
+                result = fenreto.net.chat.Message.MessageType.TYPING_END;
                 break;
             case 7:
-                result = fenreto.net.chat.Message.MessageType.MSG_CH_ZONE;
+                result = fenreto.net.chat.Message.MessageType.NOTIFICATION;
                 break;
             case 8:
-                result = fenreto.net.chat.Message.MessageType.MSG_WHISPER;
+                result = fenreto.net.chat.Message.MessageType.SYSTEM;
                 break;
             case 9:
-                result = fenreto.net.chat.Message.MessageType.MSG_WHISPER_FILE;
+                result = fenreto.net.chat.Message.MessageType.ADMIN;
                 break;
             case 100:
-                result = fenreto.net.chat.Message.MessageType.MSG_SYSTEM;
+                result = fenreto.net.chat.Message.MessageType.GAME_DEFINED;
                 break;
             default:
                 reader.ThrowEnumException(typeof(fenreto.net.chat.Message.MessageType), num);
@@ -330,7 +331,7 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(fenreto.net.chat.ModifyRoomInfoRes), _this.GetType());
         }
 
-        // Presence is tracked by errorSpecified, not by the value. CH_NONE maps to 0 and is still
+        // Presence is tracked by errorSpecified, not by the value. SUCCESS maps to 0 and is still
         // written when errorSpecified is true. Nothing is written when it is false, whatever error
         // holds.
         if (_this.errorSpecified)
@@ -340,67 +341,67 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
             // new ErrorCode member needs a case here and in Read, or writing it throws.
             switch (_this.error)
             {
-                case fenreto.net.chat.ErrorCode.CH_NONE:
+                case fenreto.net.chat.ErrorCode.SUCCESS:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case fenreto.net.chat.ErrorCode.CH_UNKNOWN:
+                case fenreto.net.chat.ErrorCode.FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(9999, writer);
                     break;
-                case fenreto.net.chat.ErrorCode.CH_FAILED_MAKE_ROOM:
+                case fenreto.net.chat.ErrorCode.INVALID_PARAM:
                     ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                     break;
-                case fenreto.net.chat.ErrorCode.CH_FAILED_LEAVE_ROOM:
+                case fenreto.net.chat.ErrorCode.INVALID_GAMECODE:
                     ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                     break;
-                case fenreto.net.chat.ErrorCode.CH_FAILED_ENTER_ROOM:
+                case fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN:
                     ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                     break;
-                case fenreto.net.chat.ErrorCode.CH_FAILED_CREATE_MDTMPROOMID:
+                case fenreto.net.chat.ErrorCode.INVALID_ROOMTAG:
                     ProtoBuf.ProtoWriter.WriteInt32(103, writer);
                     break;
-                case fenreto.net.chat.ErrorCode.CH_DUPLICATED_JOIN:
+                case fenreto.net.chat.ErrorCode.INVALID_ROOMINFO:
                     ProtoBuf.ProtoWriter.WriteInt32(104, writer);
                     break;
-                case fenreto.net.chat.ErrorCode.CH_INVALID_ROOMID:
+                case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME:
                     ProtoBuf.ProtoWriter.WriteInt32(105, writer);
                     break;
-                case fenreto.net.chat.ErrorCode.CH_UNREGISTERED_USER:
+                case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO:
                     ProtoBuf.ProtoWriter.WriteInt32(106, writer);
                     break;
-                case fenreto.net.chat.ErrorCode.CH_INMAINTENANCE_USER:
+                case fenreto.net.chat.ErrorCode.USER_NOT_FOUND:
                     ProtoBuf.ProtoWriter.WriteInt32(107, writer);
                     break;
-                case fenreto.net.chat.ErrorCode.CH_INVALID_GAMEID:
+                case fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND:
                     ProtoBuf.ProtoWriter.WriteInt32(108, writer);
                     break;
-                case fenreto.net.chat.ErrorCode.CH_INVALID_HANDLER:
+                case fenreto.net.chat.ErrorCode.ALREADY_JOINED:
                     ProtoBuf.ProtoWriter.WriteInt32(109, writer);
                     break;
-                case fenreto.net.chat.ErrorCode.CH_INVALID_CHATTYPE:
+                case fenreto.net.chat.ErrorCode.NOT_JOINED:
                     ProtoBuf.ProtoWriter.WriteInt32(110, writer);
                     break;
-                case fenreto.net.chat.ErrorCode.CH_INVALID_CREATOR:
+                case fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS:
                     ProtoBuf.ProtoWriter.WriteInt32(111, writer);
                     break;
-                case fenreto.net.chat.ErrorCode.CH_INVALID_PRIVATECODE:
+                case fenreto.net.chat.ErrorCode.PERMISSION_DENIED:
                     ProtoBuf.ProtoWriter.WriteInt32(112, writer);
                     break;
-                case fenreto.net.chat.ErrorCode.CH_INVALID_MODIFYROOMINFO:
+                case fenreto.net.chat.ErrorCode.LIMIT_QOS:
                     ProtoBuf.ProtoWriter.WriteInt32(113, writer);
                     break;
-                case fenreto.net.chat.ErrorCode.CH_FAILED_CONNECT_MDTM:
+                case fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM:
                     ProtoBuf.ProtoWriter.WriteInt32(114, writer);
                     break;
-                case fenreto.net.chat.ErrorCode.CH_UNREGISTERED_SERVER:
+                case fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG:
                     ProtoBuf.ProtoWriter.WriteInt32(115, writer);
                     break;
-                case fenreto.net.chat.ErrorCode.CH_FAILED_UPDATE_MDTM:
+                case fenreto.net.chat.ErrorCode.INVALID_MESSAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(116, writer);
                     break;
-                case fenreto.net.chat.ErrorCode.CH_FAILED_DBWORK:
+                case fenreto.net.chat.ErrorCode.DB_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(999, writer);
                     break;
-                case fenreto.net.chat.ErrorCode.CH_WAITFOR_ANOTHER_SERVER:
+                case fenreto.net.chat.ErrorCode.UNKNOWN:
                     ProtoBuf.ProtoWriter.WriteInt32(1000, writer);
                     break;
                 default:
@@ -445,73 +446,73 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
 
                     fenreto.net.chat.ErrorCode obj = default;
                     // The value is read from a Variant field. For example, wire 113 becomes
-                    // CH_INVALID_MODIFYROOMINFO, while 117 has no case and throws, aborting the
+                    // LIMIT_QOS, while 117 has no case and throws, aborting the
                     // whole message read.
                     var value = reader.ReadInt32();
                     switch (value)
                     {
                         case 0:
-                            obj = fenreto.net.chat.ErrorCode.CH_NONE;
+                            obj = fenreto.net.chat.ErrorCode.SUCCESS;
                             break;
                         case 9999:
-                            obj = fenreto.net.chat.ErrorCode.CH_UNKNOWN;
+                            obj = fenreto.net.chat.ErrorCode.FAIL;
                             break;
                         case 100:
-                            obj = fenreto.net.chat.ErrorCode.CH_FAILED_MAKE_ROOM;
+                            obj = fenreto.net.chat.ErrorCode.INVALID_PARAM;
                             break;
                         case 101:
-                            obj = fenreto.net.chat.ErrorCode.CH_FAILED_LEAVE_ROOM;
+                            obj = fenreto.net.chat.ErrorCode.INVALID_GAMECODE;
                             break;
                         case 102:
-                            obj = fenreto.net.chat.ErrorCode.CH_FAILED_ENTER_ROOM;
+                            obj = fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN;
                             break;
                         case 103:
-                            obj = fenreto.net.chat.ErrorCode.CH_FAILED_CREATE_MDTMPROOMID;
+                            obj = fenreto.net.chat.ErrorCode.INVALID_ROOMTAG;
                             break;
                         case 104:
-                            obj = fenreto.net.chat.ErrorCode.CH_DUPLICATED_JOIN;
+                            obj = fenreto.net.chat.ErrorCode.INVALID_ROOMINFO;
                             break;
                         case 105:
-                            obj = fenreto.net.chat.ErrorCode.CH_INVALID_ROOMID;
+                            obj = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME;
                             break;
                         case 106:
-                            obj = fenreto.net.chat.ErrorCode.CH_UNREGISTERED_USER;
+                            obj = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO;
                             break;
                         case 107:
-                            obj = fenreto.net.chat.ErrorCode.CH_INMAINTENANCE_USER;
+                            obj = fenreto.net.chat.ErrorCode.USER_NOT_FOUND;
                             break;
                         case 108:
-                            obj = fenreto.net.chat.ErrorCode.CH_INVALID_GAMEID;
+                            obj = fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND;
                             break;
                         case 109:
-                            obj = fenreto.net.chat.ErrorCode.CH_INVALID_HANDLER;
+                            obj = fenreto.net.chat.ErrorCode.ALREADY_JOINED;
                             break;
                         case 110:
-                            obj = fenreto.net.chat.ErrorCode.CH_INVALID_CHATTYPE;
+                            obj = fenreto.net.chat.ErrorCode.NOT_JOINED;
                             break;
                         case 111:
-                            obj = fenreto.net.chat.ErrorCode.CH_INVALID_CREATOR;
+                            obj = fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS;
                             break;
                         case 112:
-                            obj = fenreto.net.chat.ErrorCode.CH_INVALID_PRIVATECODE;
+                            obj = fenreto.net.chat.ErrorCode.PERMISSION_DENIED;
                             break;
                         case 113:
-                            obj = fenreto.net.chat.ErrorCode.CH_INVALID_MODIFYROOMINFO;
+                            obj = fenreto.net.chat.ErrorCode.LIMIT_QOS;
                             break;
                         case 114:
-                            obj = fenreto.net.chat.ErrorCode.CH_FAILED_CONNECT_MDTM;
+                            obj = fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM;
                             break;
                         case 115:
-                            obj = fenreto.net.chat.ErrorCode.CH_UNREGISTERED_SERVER;
+                            obj = fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG;
                             break;
                         case 116:
-                            obj = fenreto.net.chat.ErrorCode.CH_FAILED_UPDATE_MDTM;
+                            obj = fenreto.net.chat.ErrorCode.INVALID_MESSAGE;
                             break;
                         case 999:
-                            obj = fenreto.net.chat.ErrorCode.CH_FAILED_DBWORK;
+                            obj = fenreto.net.chat.ErrorCode.DB_FAIL;
                             break;
                         case 1000:
-                            obj = fenreto.net.chat.ErrorCode.CH_WAITFOR_ANOTHER_SERVER;
+                            obj = fenreto.net.chat.ErrorCode.UNKNOWN;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(fenreto.net.chat.ErrorCode), value);
@@ -520,7 +521,7 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
 
                     var errorValue = obj;
                     _this.error = errorValue;
-                    // Set even when the value read is 0 (CH_NONE), so a message that carried field
+                    // Set even when the value read is 0 (SUCCESS), so a message that carried field
                     // 1 writes it back on the next Write. If field 1 never appears, errorSpecified
                     // keeps whatever the target instance already had.
                     _this.errorSpecified = true;
@@ -570,144 +571,144 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
 
     /// <summary>
     /// MsgType wire numbers group by hundreds per feature, with request, response and notification
-    /// usually at consecutive numbers. For example, CHSW_MODIFYROOM_REQ is 500, _RES is 501 and
-    /// _NTF is 502. Any value without a case throws.
+    /// usually at consecutive numbers. For example, JOIN_ROOM_REQ is 300, _RES is 301 and
+    /// _NTF is 302. Any value without a case throws.
     /// </summary>
     private static void Write(fenreto.net.chat.MsgType i, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (i)
         {
-            // JOINCH_ANS (101) is the reply paired with this request.
-            case fenreto.net.chat.MsgType.JOINCH_REQ:
+            // PING_RES (101) is the reply paired with this request.
+            case fenreto.net.chat.MsgType.PING_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                 break;
-            case fenreto.net.chat.MsgType.JOINCH_ANS:
+            case fenreto.net.chat.MsgType.PING_RES:
                 ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                 break;
-            case fenreto.net.chat.MsgType.LEAVECH_REQ:
+            case fenreto.net.chat.MsgType.SIGN_IN_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(200, writer);
                 break;
-            case fenreto.net.chat.MsgType.LEAVECH_ANS:
+            case fenreto.net.chat.MsgType.SIGN_IN_RES:
                 ProtoBuf.ProtoWriter.WriteInt32(201, writer);
                 break;
-            case fenreto.net.chat.MsgType.LEAVECH_NTF:
+            case fenreto.net.chat.MsgType.SIGN_IN_NTF:
                 ProtoBuf.ProtoWriter.WriteInt32(202, writer);
                 break;
-            case fenreto.net.chat.MsgType.DISCONNECTCH_NTF:
+            case fenreto.net.chat.MsgType.SIGN_OUT_NTF:
                 ProtoBuf.ProtoWriter.WriteInt32(203, writer);
                 break;
-            case fenreto.net.chat.MsgType.USERIN_NTF:
+            case fenreto.net.chat.MsgType.JOIN_ROOM_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(300, writer);
                 break;
-            case fenreto.net.chat.MsgType.USERMOVE_NTF:
+            case fenreto.net.chat.MsgType.JOIN_ROOM_RES:
                 ProtoBuf.ProtoWriter.WriteInt32(301, writer);
                 break;
-            case fenreto.net.chat.MsgType.USEROUT_NTF:
+            case fenreto.net.chat.MsgType.JOIN_ROOM_NTF:
                 ProtoBuf.ProtoWriter.WriteInt32(302, writer);
                 break;
-            case fenreto.net.chat.MsgType.OWNERCHANGE_NTF:
+            case fenreto.net.chat.MsgType.LEAVE_ROOM_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(303, writer);
                 break;
-            case fenreto.net.chat.MsgType.USERINFO_NTF:
+            case fenreto.net.chat.MsgType.LEAVE_ROOM_RES:
                 ProtoBuf.ProtoWriter.WriteInt32(304, writer);
                 break;
-            case fenreto.net.chat.MsgType.USERINFO_UPDATE_NTF:
+            case fenreto.net.chat.MsgType.LEAVE_ROOM_NTF:
                 ProtoBuf.ProtoWriter.WriteInt32(305, writer);
                 break;
-            case fenreto.net.chat.MsgType.USERINFO_REQ:
+            case fenreto.net.chat.MsgType.CHAT_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(400, writer);
                 break;
-            case fenreto.net.chat.MsgType.USERINFO_RES:
+            case fenreto.net.chat.MsgType.CHAT_RES:
                 ProtoBuf.ProtoWriter.WriteInt32(401, writer);
                 break;
-            case fenreto.net.chat.MsgType.USERLIST_REQ:
+            case fenreto.net.chat.MsgType.CHAT_NTF:
                 ProtoBuf.ProtoWriter.WriteInt32(402, writer);
                 break;
-            case fenreto.net.chat.MsgType.USERLIST_RES:
+            case fenreto.net.chat.MsgType.GET_MESSAGES_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(403, writer);
                 break;
-            case fenreto.net.chat.MsgType.USERLIST_CH_RES:
+            case fenreto.net.chat.MsgType.GET_MESSAGES_RES:
                 ProtoBuf.ProtoWriter.WriteInt32(404, writer);
                 break;
-            case fenreto.net.chat.MsgType.CHSW_MODIFYROOM_REQ:
+            case fenreto.net.chat.MsgType.GET_ROOM_INFO_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(500, writer);
                 break;
-            case fenreto.net.chat.MsgType.CHSW_MODIFYROOM_RES:
+            case fenreto.net.chat.MsgType.GET_ROOM_INFO_RES:
                 ProtoBuf.ProtoWriter.WriteInt32(501, writer);
                 break;
-            case fenreto.net.chat.MsgType.CHSW_MODIFYROOM_NTF:
+            case fenreto.net.chat.MsgType.MODIFY_ROOM_INFO_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(502, writer);
                 break;
-            case fenreto.net.chat.MsgType.CHSW_MDTMCONNECT_NTF:
+            case fenreto.net.chat.MsgType.MODIFY_ROOM_INFO_RES:
                 ProtoBuf.ProtoWriter.WriteInt32(503, writer);
                 break;
-            case fenreto.net.chat.MsgType.SET_STATUS_NTF:
+            case fenreto.net.chat.MsgType.MODIFY_ROOM_INFO_NTF:
                 ProtoBuf.ProtoWriter.WriteInt32(504, writer);
                 break;
-            case fenreto.net.chat.MsgType.CLIENT_DISCONNECT_NTF:
+            case fenreto.net.chat.MsgType.GET_JOINED_ROOMS_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(600, writer);
                 break;
-            case fenreto.net.chat.MsgType.SYSTEM_SHUTDOWN_NTF:
+            case fenreto.net.chat.MsgType.GET_JOINED_ROOMS_RES:
                 ProtoBuf.ProtoWriter.WriteInt32(601, writer);
                 break;
-            case fenreto.net.chat.MsgType.USER_MSG_SEND_CHANNEL_REQ:
+            case fenreto.net.chat.MsgType.JOIN_CHANNEL_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(700, writer);
                 break;
-            case fenreto.net.chat.MsgType.USER_MSG_SEND_CHANNEL_RES:
+            case fenreto.net.chat.MsgType.JOIN_CHANNEL_RES:
                 ProtoBuf.ProtoWriter.WriteInt32(701, writer);
                 break;
-            case fenreto.net.chat.MsgType.USER_MSG_SEND_CHANNEL_NTF:
+            case fenreto.net.chat.MsgType.LEAVE_CHANNEL_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(702, writer);
                 break;
-            case fenreto.net.chat.MsgType.USER_MSG_SEND_CHANNEL_WORD_NTF:
+            case fenreto.net.chat.MsgType.LEAVE_CHANNEL_RES:
                 ProtoBuf.ProtoWriter.WriteInt32(703, writer);
                 break;
-            case fenreto.net.chat.MsgType.USER_MSG_SEND_WHISPER_REQ:
+            case fenreto.net.chat.MsgType.INVITE_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(800, writer);
                 break;
-            case fenreto.net.chat.MsgType.USER_MSG_SEND_WHISPER_RES:
+            case fenreto.net.chat.MsgType.INVITE_RES:
                 ProtoBuf.ProtoWriter.WriteInt32(801, writer);
                 break;
-            case fenreto.net.chat.MsgType.USER_MSG_SEND_WHISPER_NTF:
+            case fenreto.net.chat.MsgType.INVITE_NTF:
                 ProtoBuf.ProtoWriter.WriteInt32(802, writer);
                 break;
-            case fenreto.net.chat.MsgType.USER_MSG_SEND_WHISPER_WORD_NTF:
+            case fenreto.net.chat.MsgType.RESPOND_INVITATION_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(803, writer);
                 break;
-            case fenreto.net.chat.MsgType.USER_MSG_SEND_WHISPER_ERR_NTF:
+            case fenreto.net.chat.MsgType.RESPOND_INVITATION_RES:
                 ProtoBuf.ProtoWriter.WriteInt32(804, writer);
                 break;
-            case fenreto.net.chat.MsgType.USER_MSG_SEND_WHISPER_WORD_ERR_NTF:
+            case fenreto.net.chat.MsgType.RESPOND_INVITATION_NTF:
                 ProtoBuf.ProtoWriter.WriteInt32(805, writer);
                 break;
-            case fenreto.net.chat.MsgType.FILE_ATTACH_REQ:
+            case fenreto.net.chat.MsgType.NOTIFICATION_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(900, writer);
                 break;
-            case fenreto.net.chat.MsgType.FILE_ATTACH_RES:
+            case fenreto.net.chat.MsgType.NOTIFICATION_RES:
                 ProtoBuf.ProtoWriter.WriteInt32(901, writer);
                 break;
-            case fenreto.net.chat.MsgType.FILE_ATTACH_NTF:
+            case fenreto.net.chat.MsgType.NOTIFICATION_NTF:
                 ProtoBuf.ProtoWriter.WriteInt32(902, writer);
                 break;
             // The 1000s and 2000s groups follow the same pairing. A request at an even number is
-            // answered at the next odd number, e.g. EX_PING_REQ 2000 and EX_PING_RES 2001.
-            case fenreto.net.chat.MsgType.CODE_CHANNEL_PARAM_NTF:
+            // answered at the next odd number, e.g. DESTROY_ROOM_REQ 1000 and DESTROY_ROOM_RES 1001.
+            case fenreto.net.chat.MsgType.DESTROY_ROOM_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(1000, writer);
                 break;
-            case fenreto.net.chat.MsgType.CODE_CHANNEL_PARAM_RES:
+            case fenreto.net.chat.MsgType.DESTROY_ROOM_RES:
                 ProtoBuf.ProtoWriter.WriteInt32(1001, writer);
                 break;
-            case fenreto.net.chat.MsgType.EX_PING_REQ:
+            case fenreto.net.chat.MsgType.JOIN_ROOM_ORDER:
                 ProtoBuf.ProtoWriter.WriteInt32(2000, writer);
                 break;
-            case fenreto.net.chat.MsgType.EX_PING_RES:
+            case fenreto.net.chat.MsgType.LEAVE_ROOM_ORDER:
                 ProtoBuf.ProtoWriter.WriteInt32(2001, writer);
                 break;
-            case fenreto.net.chat.MsgType.EX_CHAT_INFO_PING_REQ:
+            case fenreto.net.chat.MsgType.NOTIFICATION_ORDER:
                 ProtoBuf.ProtoWriter.WriteInt32(2002, writer);
                 break;
-            case fenreto.net.chat.MsgType.EX_CHAT_INFO_PING_RES:
+            case fenreto.net.chat.MsgType.DESTROY_ROOM_ORDER:
                 ProtoBuf.ProtoWriter.WriteInt32(2003, writer);
                 break;
             default:
@@ -728,133 +729,133 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
         switch (num)
         {
             case 100:
-                result = fenreto.net.chat.MsgType.JOINCH_REQ;
+                result = fenreto.net.chat.MsgType.PING_REQ;
                 break;
             case 101:
-                result = fenreto.net.chat.MsgType.JOINCH_ANS;
+                result = fenreto.net.chat.MsgType.PING_RES;
                 break;
             case 200:
-                result = fenreto.net.chat.MsgType.LEAVECH_REQ;
+                result = fenreto.net.chat.MsgType.SIGN_IN_REQ;
                 break;
             case 201:
-                result = fenreto.net.chat.MsgType.LEAVECH_ANS;
+                result = fenreto.net.chat.MsgType.SIGN_IN_RES;
                 break;
             case 202:
-                result = fenreto.net.chat.MsgType.LEAVECH_NTF;
+                result = fenreto.net.chat.MsgType.SIGN_IN_NTF;
                 break;
             case 203:
-                result = fenreto.net.chat.MsgType.DISCONNECTCH_NTF;
+                result = fenreto.net.chat.MsgType.SIGN_OUT_NTF;
                 break;
             case 300:
-                result = fenreto.net.chat.MsgType.USERIN_NTF;
+                result = fenreto.net.chat.MsgType.JOIN_ROOM_REQ;
                 break;
             case 301:
-                result = fenreto.net.chat.MsgType.USERMOVE_NTF;
+                result = fenreto.net.chat.MsgType.JOIN_ROOM_RES;
                 break;
             case 302:
-                result = fenreto.net.chat.MsgType.USEROUT_NTF;
+                result = fenreto.net.chat.MsgType.JOIN_ROOM_NTF;
                 break;
             case 303:
-                result = fenreto.net.chat.MsgType.OWNERCHANGE_NTF;
+                result = fenreto.net.chat.MsgType.LEAVE_ROOM_REQ;
                 break;
             case 304:
-                result = fenreto.net.chat.MsgType.USERINFO_NTF;
+                result = fenreto.net.chat.MsgType.LEAVE_ROOM_RES;
                 break;
             case 305:
-                result = fenreto.net.chat.MsgType.USERINFO_UPDATE_NTF;
+                result = fenreto.net.chat.MsgType.LEAVE_ROOM_NTF;
                 break;
             case 400:
-                result = fenreto.net.chat.MsgType.USERINFO_REQ;
+                result = fenreto.net.chat.MsgType.CHAT_REQ;
                 break;
             case 401:
-                result = fenreto.net.chat.MsgType.USERINFO_RES;
+                result = fenreto.net.chat.MsgType.CHAT_RES;
                 break;
             case 402:
-                result = fenreto.net.chat.MsgType.USERLIST_REQ;
+                result = fenreto.net.chat.MsgType.CHAT_NTF;
                 break;
             case 403:
-                result = fenreto.net.chat.MsgType.USERLIST_RES;
+                result = fenreto.net.chat.MsgType.GET_MESSAGES_REQ;
                 break;
             case 404:
-                result = fenreto.net.chat.MsgType.USERLIST_CH_RES;
+                result = fenreto.net.chat.MsgType.GET_MESSAGES_RES;
                 break;
             case 500:
-                result = fenreto.net.chat.MsgType.CHSW_MODIFYROOM_REQ;
+                result = fenreto.net.chat.MsgType.GET_ROOM_INFO_REQ;
                 break;
             case 501:
-                result = fenreto.net.chat.MsgType.CHSW_MODIFYROOM_RES;
+                result = fenreto.net.chat.MsgType.GET_ROOM_INFO_RES;
                 break;
             case 502:
-                result = fenreto.net.chat.MsgType.CHSW_MODIFYROOM_NTF;
+                result = fenreto.net.chat.MsgType.MODIFY_ROOM_INFO_REQ;
                 break;
             case 503:
-                result = fenreto.net.chat.MsgType.CHSW_MDTMCONNECT_NTF;
+                result = fenreto.net.chat.MsgType.MODIFY_ROOM_INFO_RES;
                 break;
             case 504:
-                result = fenreto.net.chat.MsgType.SET_STATUS_NTF;
+                result = fenreto.net.chat.MsgType.MODIFY_ROOM_INFO_NTF;
                 break;
             case 600:
-                result = fenreto.net.chat.MsgType.CLIENT_DISCONNECT_NTF;
+                result = fenreto.net.chat.MsgType.GET_JOINED_ROOMS_REQ;
                 break;
             case 601:
-                result = fenreto.net.chat.MsgType.SYSTEM_SHUTDOWN_NTF;
+                result = fenreto.net.chat.MsgType.GET_JOINED_ROOMS_RES;
                 break;
             case 700:
-                result = fenreto.net.chat.MsgType.USER_MSG_SEND_CHANNEL_REQ;
+                result = fenreto.net.chat.MsgType.JOIN_CHANNEL_REQ;
                 break;
             case 701:
-                result = fenreto.net.chat.MsgType.USER_MSG_SEND_CHANNEL_RES;
+                result = fenreto.net.chat.MsgType.JOIN_CHANNEL_RES;
                 break;
             case 702:
-                result = fenreto.net.chat.MsgType.USER_MSG_SEND_CHANNEL_NTF;
+                result = fenreto.net.chat.MsgType.LEAVE_CHANNEL_REQ;
                 break;
             case 703:
-                result = fenreto.net.chat.MsgType.USER_MSG_SEND_CHANNEL_WORD_NTF;
+                result = fenreto.net.chat.MsgType.LEAVE_CHANNEL_RES;
                 break;
             case 800:
-                result = fenreto.net.chat.MsgType.USER_MSG_SEND_WHISPER_REQ;
+                result = fenreto.net.chat.MsgType.INVITE_REQ;
                 break;
             case 801:
-                result = fenreto.net.chat.MsgType.USER_MSG_SEND_WHISPER_RES;
+                result = fenreto.net.chat.MsgType.INVITE_RES;
                 break;
             case 802:
-                result = fenreto.net.chat.MsgType.USER_MSG_SEND_WHISPER_NTF;
+                result = fenreto.net.chat.MsgType.INVITE_NTF;
                 break;
             case 803:
-                result = fenreto.net.chat.MsgType.USER_MSG_SEND_WHISPER_WORD_NTF;
+                result = fenreto.net.chat.MsgType.RESPOND_INVITATION_REQ;
                 break;
             case 804:
-                result = fenreto.net.chat.MsgType.USER_MSG_SEND_WHISPER_ERR_NTF;
+                result = fenreto.net.chat.MsgType.RESPOND_INVITATION_RES;
                 break;
             case 805:
-                result = fenreto.net.chat.MsgType.USER_MSG_SEND_WHISPER_WORD_ERR_NTF;
+                result = fenreto.net.chat.MsgType.RESPOND_INVITATION_NTF;
                 break;
             case 900:
-                result = fenreto.net.chat.MsgType.FILE_ATTACH_REQ;
+                result = fenreto.net.chat.MsgType.NOTIFICATION_REQ;
                 break;
             case 901:
-                result = fenreto.net.chat.MsgType.FILE_ATTACH_RES;
+                result = fenreto.net.chat.MsgType.NOTIFICATION_RES;
                 break;
             case 902:
-                result = fenreto.net.chat.MsgType.FILE_ATTACH_NTF;
+                result = fenreto.net.chat.MsgType.NOTIFICATION_NTF;
                 break;
             case 1000:
-                result = fenreto.net.chat.MsgType.CODE_CHANNEL_PARAM_NTF;
+                result = fenreto.net.chat.MsgType.DESTROY_ROOM_REQ;
                 break;
             case 1001:
-                result = fenreto.net.chat.MsgType.CODE_CHANNEL_PARAM_RES;
+                result = fenreto.net.chat.MsgType.DESTROY_ROOM_RES;
                 break;
             case 2000:
-                result = fenreto.net.chat.MsgType.EX_PING_REQ;
+                result = fenreto.net.chat.MsgType.JOIN_ROOM_ORDER;
                 break;
             case 2001:
-                result = fenreto.net.chat.MsgType.EX_PING_RES;
+                result = fenreto.net.chat.MsgType.LEAVE_ROOM_ORDER;
                 break;
             case 2002:
-                result = fenreto.net.chat.MsgType.EX_CHAT_INFO_PING_REQ;
+                result = fenreto.net.chat.MsgType.NOTIFICATION_ORDER;
                 break;
             case 2003:
-                result = fenreto.net.chat.MsgType.EX_CHAT_INFO_PING_RES;
+                result = fenreto.net.chat.MsgType.DESTROY_ROOM_ORDER;
                 break;
             default:
                 // An unlisted number throws here, so the default MsgType is never handed back to
@@ -865,4 +866,5 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
 
         return result;
     }
+}
 }

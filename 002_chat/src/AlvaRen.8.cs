@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
+namespace fenreto.net.chat {
 public sealed partial class AlvaRen: TypeModel {
     private static void Write(NotificationNtf obj, ProtoWriter dest) {
         // The exact-type check rejects subclasses, because this writer knows only the
@@ -235,77 +236,77 @@ public sealed partial class AlvaRen: TypeModel {
         if (type != typeof(NotificationRes)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(NotificationRes), type);
         }
-        // The error is written only when errorSpecified is set, so an unset error and SUCCEED
-        // produce different bytes even though SUCCEED is 0.
+        // The error is written only when errorSpecified is set, so an unset error and SUCCESS
+        // produce different bytes even though SUCCESS is 0.
         if (obj.errorSpecified) {
             ErrorCode loc0 = obj.error;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Enum members are mapped to fixed wire integers rather than cast, so reordering or
             // renumbering the C# enum does not change the bytes. The values are 0, 100 to 116,
-            // 999, 1000 and 9999; for example, SPAMMER travels as 116. Any value outside this list
+            // 999, 1000 and 9999; for example, INVALID_MESSAGE travels as 116. Any value outside this list
             // throws instead of being written.
             switch (loc0) {
-                case ErrorCode.SUCCEED:
+                case ErrorCode.SUCCESS:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case ErrorCode.QUASAREN_NET_FAILURE:
+                case ErrorCode.FAIL:
                     ProtoWriter.WriteInt32(9999, dest);
                     break;
-                case ErrorCode.PERMISSION_DENIED:
+                case ErrorCode.INVALID_PARAM:
                     ProtoWriter.WriteInt32(100, dest);
                     break;
-                case ErrorCode.ALREADY_IN_CHATROOM_SESS:
+                case ErrorCode.INVALID_GAMECODE:
                     ProtoWriter.WriteInt32(101, dest);
                     break;
-                case ErrorCode.MAX_JOIN_ROOM:
+                case ErrorCode.INVALID_GAMETOKEN:
                     ProtoWriter.WriteInt32(102, dest);
                     break;
-                case ErrorCode.ONLY_ONE_CHATROOM:
+                case ErrorCode.INVALID_ROOMTAG:
                     ProtoWriter.WriteInt32(103, dest);
                     break;
-                case ErrorCode.NO_CHATROOM_SESS:
+                case ErrorCode.INVALID_ROOMINFO:
                     ProtoWriter.WriteInt32(104, dest);
                     break;
-                case ErrorCode.MAX_USER_COUNT_7:
+                case ErrorCode.INVALID_CHANNEL_NAME:
                     ProtoWriter.WriteInt32(105, dest);
                     break;
-                case ErrorCode.MIN_CHATROOM_COUNT_2:
+                case ErrorCode.INVALID_CHANNEL_NO:
                     ProtoWriter.WriteInt32(106, dest);
                     break;
-                case ErrorCode.MAX_KICKOUT_LIST:
+                case ErrorCode.USER_NOT_FOUND:
                     ProtoWriter.WriteInt32(107, dest);
                     break;
-                case ErrorCode.NOT_AUTHORITY:
+                case ErrorCode.ROOM_NOT_FOUND:
                     ProtoWriter.WriteInt32(108, dest);
                     break;
-                case ErrorCode.INVALID_ROOM_ID:
+                case ErrorCode.ALREADY_JOINED:
                     ProtoWriter.WriteInt32(109, dest);
                     break;
-                case ErrorCode.ROOM_GAMECODE_DIFFER:
+                case ErrorCode.NOT_JOINED:
                     ProtoWriter.WriteInt32(110, dest);
                     break;
-                case ErrorCode.CHATROOM_SESS_ALREADY_CREATED:
+                case ErrorCode.LIMIT_MAX_USERS:
                     ProtoWriter.WriteInt32(111, dest);
                     break;
-                case ErrorCode.NOTREGISTER_GAMECODE:
+                case ErrorCode.PERMISSION_DENIED:
                     ProtoWriter.WriteInt32(112, dest);
                     break;
-                case ErrorCode.DB_EXECUTE_ERROR:
+                case ErrorCode.LIMIT_QOS:
                     ProtoWriter.WriteInt32(113, dest);
                     break;
-                case ErrorCode.QUASAREN_NET_REQ_LIMITED:
+                case ErrorCode.NOT_SUPPORTED_ROOM:
                     ProtoWriter.WriteInt32(114, dest);
                     break;
-                case ErrorCode.NOT_MATCHING_NOTIFICATION_ID:
+                case ErrorCode.MESSAGE_TOO_LONG:
                     ProtoWriter.WriteInt32(115, dest);
                     break;
-                case ErrorCode.SPAMMER:
+                case ErrorCode.INVALID_MESSAGE:
                     ProtoWriter.WriteInt32(116, dest);
                     break;
-                case ErrorCode.QUASAREN_INVALID_PARAMETER:
+                case ErrorCode.DB_FAIL:
                     ProtoWriter.WriteInt32(999, dest);
                     break;
-                case ErrorCode.QUASAREN_UNKNOWN:
+                case ErrorCode.UNKNOWN:
                     ProtoWriter.WriteInt32(1000, dest);
                     break;
                 default: {
@@ -334,67 +335,67 @@ public sealed partial class AlvaRen: TypeModel {
                     // throws an enum exception rather than being stored as a raw number.
                     switch (loc1) {
                         case 0:
-                            loc0 = ErrorCode.SUCCEED;
+                            loc0 = ErrorCode.SUCCESS;
                             break;
                         case 9999:
-                            loc0 = ErrorCode.QUASAREN_NET_FAILURE;
+                            loc0 = ErrorCode.FAIL;
                             break;
                         case 100:
-                            loc0 = ErrorCode.PERMISSION_DENIED;
+                            loc0 = ErrorCode.INVALID_PARAM;
                             break;
                         case 101:
-                            loc0 = ErrorCode.ALREADY_IN_CHATROOM_SESS;
+                            loc0 = ErrorCode.INVALID_GAMECODE;
                             break;
                         case 102:
-                            loc0 = ErrorCode.MAX_JOIN_ROOM;
+                            loc0 = ErrorCode.INVALID_GAMETOKEN;
                             break;
                         case 103:
-                            loc0 = ErrorCode.ONLY_ONE_CHATROOM;
+                            loc0 = ErrorCode.INVALID_ROOMTAG;
                             break;
                         case 104:
-                            loc0 = ErrorCode.NO_CHATROOM_SESS;
+                            loc0 = ErrorCode.INVALID_ROOMINFO;
                             break;
                         case 105:
-                            loc0 = ErrorCode.MAX_USER_COUNT_7;
+                            loc0 = ErrorCode.INVALID_CHANNEL_NAME;
                             break;
                         case 106:
-                            loc0 = ErrorCode.MIN_CHATROOM_COUNT_2;
+                            loc0 = ErrorCode.INVALID_CHANNEL_NO;
                             break;
                         case 107:
-                            loc0 = ErrorCode.MAX_KICKOUT_LIST;
+                            loc0 = ErrorCode.USER_NOT_FOUND;
                             break;
                         case 108:
-                            loc0 = ErrorCode.NOT_AUTHORITY;
+                            loc0 = ErrorCode.ROOM_NOT_FOUND;
                             break;
                         case 109:
-                            loc0 = ErrorCode.INVALID_ROOM_ID;
+                            loc0 = ErrorCode.ALREADY_JOINED;
                             break;
                         case 110:
-                            loc0 = ErrorCode.ROOM_GAMECODE_DIFFER;
+                            loc0 = ErrorCode.NOT_JOINED;
                             break;
                         case 111:
-                            loc0 = ErrorCode.CHATROOM_SESS_ALREADY_CREATED;
+                            loc0 = ErrorCode.LIMIT_MAX_USERS;
                             break;
                         case 112:
-                            loc0 = ErrorCode.NOTREGISTER_GAMECODE;
+                            loc0 = ErrorCode.PERMISSION_DENIED;
                             break;
                         case 113:
-                            loc0 = ErrorCode.DB_EXECUTE_ERROR;
+                            loc0 = ErrorCode.LIMIT_QOS;
                             break;
                         case 114:
-                            loc0 = ErrorCode.QUASAREN_NET_REQ_LIMITED;
+                            loc0 = ErrorCode.NOT_SUPPORTED_ROOM;
                             break;
                         case 115:
-                            loc0 = ErrorCode.NOT_MATCHING_NOTIFICATION_ID;
+                            loc0 = ErrorCode.MESSAGE_TOO_LONG;
                             break;
                         case 116:
-                            loc0 = ErrorCode.SPAMMER;
+                            loc0 = ErrorCode.INVALID_MESSAGE;
                             break;
                         case 999:
-                            loc0 = ErrorCode.QUASAREN_INVALID_PARAMETER;
+                            loc0 = ErrorCode.DB_FAIL;
                             break;
                         case 1000:
-                            loc0 = ErrorCode.QUASAREN_UNKNOWN;
+                            loc0 = ErrorCode.UNKNOWN;
                             break;
                         default: {
                             source.ThrowEnumException(typeof(ErrorCode), loc1);
@@ -403,7 +404,7 @@ public sealed partial class AlvaRen: TypeModel {
                     }
                     obj.error = loc0;
                     // The Specified flag is what makes the writer emit field 1 again. Without it,
-                    // a decoded SUCCEED (0) would be dropped on re-serialization.
+                    // a decoded SUCCESS (0) would be dropped on re-serialization.
                     obj.errorSpecified = true;
                     break;
                 }
@@ -469,67 +470,67 @@ public sealed partial class AlvaRen: TypeModel {
             ErrorCode loc0 = obj.error;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (loc0) {
-                case ErrorCode.SUCCEED:
+                case ErrorCode.SUCCESS:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case ErrorCode.QUASAREN_NET_FAILURE:
+                case ErrorCode.FAIL:
                     ProtoWriter.WriteInt32(9999, dest);
                     break;
-                case ErrorCode.PERMISSION_DENIED:
+                case ErrorCode.INVALID_PARAM:
                     ProtoWriter.WriteInt32(100, dest);
                     break;
-                case ErrorCode.ALREADY_IN_CHATROOM_SESS:
+                case ErrorCode.INVALID_GAMECODE:
                     ProtoWriter.WriteInt32(101, dest);
                     break;
-                case ErrorCode.MAX_JOIN_ROOM:
+                case ErrorCode.INVALID_GAMETOKEN:
                     ProtoWriter.WriteInt32(102, dest);
                     break;
-                case ErrorCode.ONLY_ONE_CHATROOM:
+                case ErrorCode.INVALID_ROOMTAG:
                     ProtoWriter.WriteInt32(103, dest);
                     break;
-                case ErrorCode.NO_CHATROOM_SESS:
+                case ErrorCode.INVALID_ROOMINFO:
                     ProtoWriter.WriteInt32(104, dest);
                     break;
-                case ErrorCode.MAX_USER_COUNT_7:
+                case ErrorCode.INVALID_CHANNEL_NAME:
                     ProtoWriter.WriteInt32(105, dest);
                     break;
-                case ErrorCode.MIN_CHATROOM_COUNT_2:
+                case ErrorCode.INVALID_CHANNEL_NO:
                     ProtoWriter.WriteInt32(106, dest);
                     break;
-                case ErrorCode.MAX_KICKOUT_LIST:
+                case ErrorCode.USER_NOT_FOUND:
                     ProtoWriter.WriteInt32(107, dest);
                     break;
-                case ErrorCode.NOT_AUTHORITY:
+                case ErrorCode.ROOM_NOT_FOUND:
                     ProtoWriter.WriteInt32(108, dest);
                     break;
-                case ErrorCode.INVALID_ROOM_ID:
+                case ErrorCode.ALREADY_JOINED:
                     ProtoWriter.WriteInt32(109, dest);
                     break;
-                case ErrorCode.ROOM_GAMECODE_DIFFER:
+                case ErrorCode.NOT_JOINED:
                     ProtoWriter.WriteInt32(110, dest);
                     break;
-                case ErrorCode.CHATROOM_SESS_ALREADY_CREATED:
+                case ErrorCode.LIMIT_MAX_USERS:
                     ProtoWriter.WriteInt32(111, dest);
                     break;
-                case ErrorCode.NOTREGISTER_GAMECODE:
+                case ErrorCode.PERMISSION_DENIED:
                     ProtoWriter.WriteInt32(112, dest);
                     break;
-                case ErrorCode.DB_EXECUTE_ERROR:
+                case ErrorCode.LIMIT_QOS:
                     ProtoWriter.WriteInt32(113, dest);
                     break;
-                case ErrorCode.QUASAREN_NET_REQ_LIMITED:
+                case ErrorCode.NOT_SUPPORTED_ROOM:
                     ProtoWriter.WriteInt32(114, dest);
                     break;
-                case ErrorCode.NOT_MATCHING_NOTIFICATION_ID:
+                case ErrorCode.MESSAGE_TOO_LONG:
                     ProtoWriter.WriteInt32(115, dest);
                     break;
-                case ErrorCode.SPAMMER:
+                case ErrorCode.INVALID_MESSAGE:
                     ProtoWriter.WriteInt32(116, dest);
                     break;
-                case ErrorCode.QUASAREN_INVALID_PARAMETER:
+                case ErrorCode.DB_FAIL:
                     ProtoWriter.WriteInt32(999, dest);
                     break;
-                case ErrorCode.QUASAREN_UNKNOWN:
+                case ErrorCode.UNKNOWN:
                     ProtoWriter.WriteInt32(1000, dest);
                     break;
                 default: {
@@ -555,67 +556,67 @@ public sealed partial class AlvaRen: TypeModel {
                     // so an older client fails on any new code the service adds.
                     switch (loc1) {
                         case 0:
-                            loc0 = ErrorCode.SUCCEED;
+                            loc0 = ErrorCode.SUCCESS;
                             break;
                         case 9999:
-                            loc0 = ErrorCode.QUASAREN_NET_FAILURE;
+                            loc0 = ErrorCode.FAIL;
                             break;
                         case 100:
-                            loc0 = ErrorCode.PERMISSION_DENIED;
+                            loc0 = ErrorCode.INVALID_PARAM;
                             break;
                         case 101:
-                            loc0 = ErrorCode.ALREADY_IN_CHATROOM_SESS;
+                            loc0 = ErrorCode.INVALID_GAMECODE;
                             break;
                         case 102:
-                            loc0 = ErrorCode.MAX_JOIN_ROOM;
+                            loc0 = ErrorCode.INVALID_GAMETOKEN;
                             break;
                         case 103:
-                            loc0 = ErrorCode.ONLY_ONE_CHATROOM;
+                            loc0 = ErrorCode.INVALID_ROOMTAG;
                             break;
                         case 104:
-                            loc0 = ErrorCode.NO_CHATROOM_SESS;
+                            loc0 = ErrorCode.INVALID_ROOMINFO;
                             break;
                         case 105:
-                            loc0 = ErrorCode.MAX_USER_COUNT_7;
+                            loc0 = ErrorCode.INVALID_CHANNEL_NAME;
                             break;
                         case 106:
-                            loc0 = ErrorCode.MIN_CHATROOM_COUNT_2;
+                            loc0 = ErrorCode.INVALID_CHANNEL_NO;
                             break;
                         case 107:
-                            loc0 = ErrorCode.MAX_KICKOUT_LIST;
+                            loc0 = ErrorCode.USER_NOT_FOUND;
                             break;
                         case 108:
-                            loc0 = ErrorCode.NOT_AUTHORITY;
+                            loc0 = ErrorCode.ROOM_NOT_FOUND;
                             break;
                         case 109:
-                            loc0 = ErrorCode.INVALID_ROOM_ID;
+                            loc0 = ErrorCode.ALREADY_JOINED;
                             break;
                         case 110:
-                            loc0 = ErrorCode.ROOM_GAMECODE_DIFFER;
+                            loc0 = ErrorCode.NOT_JOINED;
                             break;
                         case 111:
-                            loc0 = ErrorCode.CHATROOM_SESS_ALREADY_CREATED;
+                            loc0 = ErrorCode.LIMIT_MAX_USERS;
                             break;
                         case 112:
-                            loc0 = ErrorCode.NOTREGISTER_GAMECODE;
+                            loc0 = ErrorCode.PERMISSION_DENIED;
                             break;
                         case 113:
-                            loc0 = ErrorCode.DB_EXECUTE_ERROR;
+                            loc0 = ErrorCode.LIMIT_QOS;
                             break;
                         case 114:
-                            loc0 = ErrorCode.QUASAREN_NET_REQ_LIMITED;
+                            loc0 = ErrorCode.NOT_SUPPORTED_ROOM;
                             break;
                         case 115:
-                            loc0 = ErrorCode.NOT_MATCHING_NOTIFICATION_ID;
+                            loc0 = ErrorCode.MESSAGE_TOO_LONG;
                             break;
                         case 116:
-                            loc0 = ErrorCode.SPAMMER;
+                            loc0 = ErrorCode.INVALID_MESSAGE;
                             break;
                         case 999:
-                            loc0 = ErrorCode.QUASAREN_INVALID_PARAMETER;
+                            loc0 = ErrorCode.DB_FAIL;
                             break;
                         case 1000:
-                            loc0 = ErrorCode.QUASAREN_UNKNOWN;
+                            loc0 = ErrorCode.UNKNOWN;
                             break;
                         default: {
                             source.ThrowEnumException(typeof(ErrorCode), loc1);
@@ -818,4 +819,5 @@ public sealed partial class AlvaRen: TypeModel {
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
+}
 }

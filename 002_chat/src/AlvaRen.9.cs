@@ -1,3 +1,4 @@
+namespace fenreto.net.chat {
 public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Builds a ReadMessageReq from the reader, or merges into the instance passed in. Field 1 is
@@ -83,7 +84,7 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel {
             fenreto.net.chat.ErrorCode value = instance.error;
             // The header is written before the value is checked. An unknown code therefore throws
             // with a field header already in the output, and that partial buffer must not be sent.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Only the 21 listed codes can be written: 0, 9999, 100 through 116, 999 and 1000. Any
             // other cast value reaches ThrowEnumException. Adding a code to the enum needs a
             // matching branch both here and in every Read of an ErrorCode, or it fails in one
@@ -324,7 +325,7 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel {
         // so false and "not given" stay distinct.
         if (instance.acceptSpecified) {
             bool flag = instance.accept;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
         }
         fenreto.net.chat.Message reply = instance.reply;
@@ -415,7 +416,7 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel {
         }
         if (instance.acceptSpecified) {
             bool flag = instance.accept;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
         }
         // The reply has no Specified flag; null alone means absent.
@@ -512,7 +513,7 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel {
             fenreto.net.chat.ErrorCode value = instance.error;
             // The header precedes the value check, so an unknown code throws after a partial
             // write.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // The list must stay identical to the list in the matching Read below and in the
             // ReadMessageRes pair; a code in only one of them makes round trips fail.
             if (value != (fenreto.net.chat.ErrorCode)0) {
@@ -751,7 +752,7 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel {
         // channelNo is sent only when flagged, which keeps channel 0 distinct from no channel.
         if (instance.channelNoSpecified) {
             int value = instance.channelNo;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             // Int32 is a plain varint. Channel 5 is one byte, but a negative channel is
             // sign-extended to ten bytes.
             ProtoBuf.ProtoWriter.WriteInt32(value, writer);
@@ -821,4 +822,5 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel {
         }
         return instance;
     }
+}
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
+namespace fenreto.net.chat {
 public sealed partial class AlvaRen : TypeModel
 {
     /// <summary>
@@ -33,222 +34,222 @@ public sealed partial class AlvaRen : TypeModel
         // Each enum member is mapped to a fixed wire number instead of its CLR value, so
         // reordering or renumbering the enum does not change the wire format. The hundreds digit
         // groups the messages by area, and REQ/RES pairs take consecutive numbers, for example
-        // CS_JOIN_REQ is 300 and CS_JOIN_RES is 301.
+        // JOIN_ROOM_REQ is 300 and JOIN_ROOM_RES is 301.
         switch (msgType)
         {
-            case fenreto.net.chat.MsgType.MS_LOGIN_SERVER_REQ_REQ:
+            case fenreto.net.chat.MsgType.PING_REQ:
             {
                 ProtoWriter.WriteInt32(100, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.MS_LOGIN_SERVER_REQ_RES:
+            case fenreto.net.chat.MsgType.PING_RES:
             {
                 ProtoWriter.WriteInt32(101, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.LS_LOGIN_CHAT_REQ:
+            case fenreto.net.chat.MsgType.SIGN_IN_REQ:
             {
                 ProtoWriter.WriteInt32(200, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.LS_LOGIN_CHAT_RES:
+            case fenreto.net.chat.MsgType.SIGN_IN_RES:
             {
                 ProtoWriter.WriteInt32(201, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.LS_LOGOUT_CHAT_REQ:
+            case fenreto.net.chat.MsgType.SIGN_IN_NTF:
             {
                 ProtoWriter.WriteInt32(202, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.LS_LOGOUT_CHAT_RES:
+            case fenreto.net.chat.MsgType.SIGN_OUT_NTF:
             {
                 ProtoWriter.WriteInt32(203, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.CS_JOIN_REQ:
+            case fenreto.net.chat.MsgType.JOIN_ROOM_REQ:
             {
                 ProtoWriter.WriteInt32(300, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.CS_JOIN_RES:
+            case fenreto.net.chat.MsgType.JOIN_ROOM_RES:
             {
                 ProtoWriter.WriteInt32(301, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.CS_LEAVE_REQ:
+            case fenreto.net.chat.MsgType.JOIN_ROOM_NTF:
             {
                 ProtoWriter.WriteInt32(302, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.CS_LEAVE_RES:
+            case fenreto.net.chat.MsgType.LEAVE_ROOM_REQ:
             {
                 ProtoWriter.WriteInt32(303, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.CS_CHAT_REQ:
+            case fenreto.net.chat.MsgType.LEAVE_ROOM_RES:
             {
                 ProtoWriter.WriteInt32(304, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.CS_CHAT_RES:
+            case fenreto.net.chat.MsgType.LEAVE_ROOM_NTF:
             {
                 ProtoWriter.WriteInt32(305, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.CH_CHAT_NTF:
+            case fenreto.net.chat.MsgType.CHAT_REQ:
             {
                 ProtoWriter.WriteInt32(400, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.CH_NOTICE_REQ:
+            case fenreto.net.chat.MsgType.CHAT_RES:
             {
                 ProtoWriter.WriteInt32(401, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.CH_NOTICE_RES:
+            case fenreto.net.chat.MsgType.CHAT_NTF:
             {
                 ProtoWriter.WriteInt32(402, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.CH_NOTICE_NTF:
+            case fenreto.net.chat.MsgType.GET_MESSAGES_REQ:
             {
                 ProtoWriter.WriteInt32(403, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.CH_WHISPER_NTF:
+            case fenreto.net.chat.MsgType.GET_MESSAGES_RES:
             {
                 ProtoWriter.WriteInt32(404, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.NH_NEW_MESSAGE_NTF:
+            case fenreto.net.chat.MsgType.GET_ROOM_INFO_REQ:
             {
                 ProtoWriter.WriteInt32(500, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.NH_DELETE_MESSAGE_NTF:
+            case fenreto.net.chat.MsgType.GET_ROOM_INFO_RES:
             {
                 ProtoWriter.WriteInt32(501, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.NH_NEW_NOTICE_NTF:
+            case fenreto.net.chat.MsgType.MODIFY_ROOM_INFO_REQ:
             {
                 ProtoWriter.WriteInt32(502, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.NH_DELETE_NOTICE_NTF:
+            case fenreto.net.chat.MsgType.MODIFY_ROOM_INFO_RES:
             {
                 ProtoWriter.WriteInt32(503, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.NH_UPDATE_NOTICE_NTF:
+            case fenreto.net.chat.MsgType.MODIFY_ROOM_INFO_NTF:
             {
                 ProtoWriter.WriteInt32(504, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.HC_HEARTBIT_REQ:
+            case fenreto.net.chat.MsgType.GET_JOINED_ROOMS_REQ:
             {
                 ProtoWriter.WriteInt32(600, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.HC_HEARTBIT_RES:
+            case fenreto.net.chat.MsgType.GET_JOINED_ROOMS_RES:
             {
                 ProtoWriter.WriteInt32(601, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.SE_SERVER_STATUS_CHANGED_NTF:
+            case fenreto.net.chat.MsgType.JOIN_CHANNEL_REQ:
             {
                 ProtoWriter.WriteInt32(700, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.SE_CHANNEL_STATUS_CHANGED_NTF:
+            case fenreto.net.chat.MsgType.JOIN_CHANNEL_RES:
             {
                 ProtoWriter.WriteInt32(701, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.SE_USER_BLOCK_NTF:
+            case fenreto.net.chat.MsgType.LEAVE_CHANNEL_REQ:
             {
                 ProtoWriter.WriteInt32(702, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.SE_USER_PUNISH_NTF:
+            case fenreto.net.chat.MsgType.LEAVE_CHANNEL_RES:
             {
                 ProtoWriter.WriteInt32(703, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.SR_REPORT_REQ:
+            case fenreto.net.chat.MsgType.INVITE_REQ:
             {
                 ProtoWriter.WriteInt32(800, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.SR_REPORT_RES:
+            case fenreto.net.chat.MsgType.INVITE_RES:
             {
                 ProtoWriter.WriteInt32(801, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.SR_USER_BLOCK_REQ:
+            case fenreto.net.chat.MsgType.INVITE_NTF:
             {
                 ProtoWriter.WriteInt32(802, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.SR_USER_BLOCK_RES:
+            case fenreto.net.chat.MsgType.RESPOND_INVITATION_REQ:
             {
                 ProtoWriter.WriteInt32(803, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.SR_USER_UNBLOCK_REQ:
+            case fenreto.net.chat.MsgType.RESPOND_INVITATION_RES:
             {
                 ProtoWriter.WriteInt32(804, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.SR_USER_UNBLOCK_RES:
+            case fenreto.net.chat.MsgType.RESPOND_INVITATION_NTF:
             {
                 ProtoWriter.WriteInt32(805, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.SU_USER_MUTE_REQ:
+            case fenreto.net.chat.MsgType.NOTIFICATION_REQ:
             {
                 ProtoWriter.WriteInt32(900, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.SU_USER_MUTE_RES:
+            case fenreto.net.chat.MsgType.NOTIFICATION_RES:
             {
                 ProtoWriter.WriteInt32(901, writer);
             }
             break;
-            // SU_USER_UNMUTE_RES takes 902 directly after SU_USER_MUTE_RES. This switch has no
-            // unmute request case, so the number must stay in step with the reader's case 902.
-            case fenreto.net.chat.MsgType.SU_USER_UNMUTE_RES:
+            // NOTIFICATION_NTF takes 902 directly after NOTIFICATION_RES, so the number must stay
+            // in step with the reader's case 902.
+            case fenreto.net.chat.MsgType.NOTIFICATION_NTF:
             {
                 ProtoWriter.WriteInt32(902, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.IS_SERVER_STATUS_REQ:
+            case fenreto.net.chat.MsgType.DESTROY_ROOM_REQ:
             {
                 ProtoWriter.WriteInt32(1000, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.IS_SERVER_STATUS_RES:
+            case fenreto.net.chat.MsgType.DESTROY_ROOM_RES:
             {
                 ProtoWriter.WriteInt32(1001, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.NR_NOTICE_UPDATE_NTF:
+            case fenreto.net.chat.MsgType.JOIN_ROOM_ORDER:
             {
                 ProtoWriter.WriteInt32(2000, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.NR_NOTICE_RETRANSMIT_REQ:
+            case fenreto.net.chat.MsgType.LEAVE_ROOM_ORDER:
             {
                 ProtoWriter.WriteInt32(2001, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.NR_NOTICE_RETRANSMIT_RES:
+            case fenreto.net.chat.MsgType.NOTIFICATION_ORDER:
             {
                 ProtoWriter.WriteInt32(2002, writer);
             }
             break;
-            case fenreto.net.chat.MsgType.NR_USER_BLOCK_NOTICE_NTF:
+            case fenreto.net.chat.MsgType.DESTROY_ROOM_ORDER:
             {
                 ProtoWriter.WriteInt32(2003, writer);
             }
@@ -278,32 +279,32 @@ public sealed partial class AlvaRen : TypeModel
             // Cipher wire numbers start at 1, so the value 0 is never written for this field.
             switch (value)
             {
-                case fenreto.net.chat.CipherType.NONE:
+                case fenreto.net.chat.CipherType.PLAIN:
                 {
                     ProtoWriter.WriteInt32(1, writer);
                 }
                 break;
-                case fenreto.net.chat.CipherType.XOR:
+                case fenreto.net.chat.CipherType.AES_128_CBC:
                 {
                     ProtoWriter.WriteInt32(2, writer);
                 }
                 break;
-                case fenreto.net.chat.CipherType.RSA:
+                case fenreto.net.chat.CipherType.AES_192_CBC:
                 {
                     ProtoWriter.WriteInt32(3, writer);
                 }
                 break;
-                case fenreto.net.chat.CipherType.AES256:
+                case fenreto.net.chat.CipherType.AES_256_CBC:
                 {
                     ProtoWriter.WriteInt32(4, writer);
                 }
                 break;
-                case fenreto.net.chat.CipherType.DH:
+                case fenreto.net.chat.CipherType.RC4_40:
                 {
                     ProtoWriter.WriteInt32(5, writer);
                 }
                 break;
-                case fenreto.net.chat.CipherType.SEED:
+                case fenreto.net.chat.CipherType.RC4_128:
                 {
                     ProtoWriter.WriteInt32(6, writer);
                 }
@@ -375,217 +376,217 @@ public sealed partial class AlvaRen : TypeModel
                 {
                     case 100:
                     {
-                        msgType = fenreto.net.chat.MsgType.MS_LOGIN_SERVER_REQ_REQ;
+                        msgType = fenreto.net.chat.MsgType.PING_REQ;
                     }
                     break;
                     case 101:
                     {
-                        msgType = fenreto.net.chat.MsgType.MS_LOGIN_SERVER_REQ_RES;
+                        msgType = fenreto.net.chat.MsgType.PING_RES;
                     }
                     break;
                     case 200:
                     {
-                        msgType = fenreto.net.chat.MsgType.LS_LOGIN_CHAT_REQ;
+                        msgType = fenreto.net.chat.MsgType.SIGN_IN_REQ;
                     }
                     break;
                     case 201:
                     {
-                        msgType = fenreto.net.chat.MsgType.LS_LOGIN_CHAT_RES;
+                        msgType = fenreto.net.chat.MsgType.SIGN_IN_RES;
                     }
                     break;
                     case 202:
                     {
-                        msgType = fenreto.net.chat.MsgType.LS_LOGOUT_CHAT_REQ;
+                        msgType = fenreto.net.chat.MsgType.SIGN_IN_NTF;
                     }
                     break;
                     case 203:
                     {
-                        msgType = fenreto.net.chat.MsgType.LS_LOGOUT_CHAT_RES;
+                        msgType = fenreto.net.chat.MsgType.SIGN_OUT_NTF;
                     }
                     break;
                     case 300:
                     {
-                        msgType = fenreto.net.chat.MsgType.CS_JOIN_REQ;
+                        msgType = fenreto.net.chat.MsgType.JOIN_ROOM_REQ;
                     }
                     break;
                     case 301:
                     {
-                        msgType = fenreto.net.chat.MsgType.CS_JOIN_RES;
+                        msgType = fenreto.net.chat.MsgType.JOIN_ROOM_RES;
                     }
                     break;
                     case 302:
                     {
-                        msgType = fenreto.net.chat.MsgType.CS_LEAVE_REQ;
+                        msgType = fenreto.net.chat.MsgType.JOIN_ROOM_NTF;
                     }
                     break;
                     case 303:
                     {
-                        msgType = fenreto.net.chat.MsgType.CS_LEAVE_RES;
+                        msgType = fenreto.net.chat.MsgType.LEAVE_ROOM_REQ;
                     }
                     break;
                     case 304:
                     {
-                        msgType = fenreto.net.chat.MsgType.CS_CHAT_REQ;
+                        msgType = fenreto.net.chat.MsgType.LEAVE_ROOM_RES;
                     }
                     break;
                     case 305:
                     {
-                        msgType = fenreto.net.chat.MsgType.CS_CHAT_RES;
+                        msgType = fenreto.net.chat.MsgType.LEAVE_ROOM_NTF;
                     }
                     break;
                     case 400:
                     {
-                        msgType = fenreto.net.chat.MsgType.CH_CHAT_NTF;
+                        msgType = fenreto.net.chat.MsgType.CHAT_REQ;
                     }
                     break;
                     case 401:
                     {
-                        msgType = fenreto.net.chat.MsgType.CH_NOTICE_REQ;
+                        msgType = fenreto.net.chat.MsgType.CHAT_RES;
                     }
                     break;
                     case 402:
                     {
-                        msgType = fenreto.net.chat.MsgType.CH_NOTICE_RES;
+                        msgType = fenreto.net.chat.MsgType.CHAT_NTF;
                     }
                     break;
                     case 403:
                     {
-                        msgType = fenreto.net.chat.MsgType.CH_NOTICE_NTF;
+                        msgType = fenreto.net.chat.MsgType.GET_MESSAGES_REQ;
                     }
                     break;
                     case 404:
                     {
-                        msgType = fenreto.net.chat.MsgType.CH_WHISPER_NTF;
+                        msgType = fenreto.net.chat.MsgType.GET_MESSAGES_RES;
                     }
                     break;
                     case 500:
                     {
-                        msgType = fenreto.net.chat.MsgType.NH_NEW_MESSAGE_NTF;
+                        msgType = fenreto.net.chat.MsgType.GET_ROOM_INFO_REQ;
                     }
                     break;
                     case 501:
                     {
-                        msgType = fenreto.net.chat.MsgType.NH_DELETE_MESSAGE_NTF;
+                        msgType = fenreto.net.chat.MsgType.GET_ROOM_INFO_RES;
                     }
                     break;
                     case 502:
                     {
-                        msgType = fenreto.net.chat.MsgType.NH_NEW_NOTICE_NTF;
+                        msgType = fenreto.net.chat.MsgType.MODIFY_ROOM_INFO_REQ;
                     }
                     break;
                     case 503:
                     {
-                        msgType = fenreto.net.chat.MsgType.NH_DELETE_NOTICE_NTF;
+                        msgType = fenreto.net.chat.MsgType.MODIFY_ROOM_INFO_RES;
                     }
                     break;
                     case 504:
                     {
-                        msgType = fenreto.net.chat.MsgType.NH_UPDATE_NOTICE_NTF;
+                        msgType = fenreto.net.chat.MsgType.MODIFY_ROOM_INFO_NTF;
                     }
                     break;
                     case 600:
                     {
-                        msgType = fenreto.net.chat.MsgType.HC_HEARTBIT_REQ;
+                        msgType = fenreto.net.chat.MsgType.GET_JOINED_ROOMS_REQ;
                     }
                     break;
                     case 601:
                     {
-                        msgType = fenreto.net.chat.MsgType.HC_HEARTBIT_RES;
+                        msgType = fenreto.net.chat.MsgType.GET_JOINED_ROOMS_RES;
                     }
                     break;
                     case 700:
                     {
-                        msgType = fenreto.net.chat.MsgType.SE_SERVER_STATUS_CHANGED_NTF;
+                        msgType = fenreto.net.chat.MsgType.JOIN_CHANNEL_REQ;
                     }
                     break;
                     case 701:
                     {
-                        msgType = fenreto.net.chat.MsgType.SE_CHANNEL_STATUS_CHANGED_NTF;
+                        msgType = fenreto.net.chat.MsgType.JOIN_CHANNEL_RES;
                     }
                     break;
                     case 702:
                     {
-                        msgType = fenreto.net.chat.MsgType.SE_USER_BLOCK_NTF;
+                        msgType = fenreto.net.chat.MsgType.LEAVE_CHANNEL_REQ;
                     }
                     break;
                     case 703:
                     {
-                        msgType = fenreto.net.chat.MsgType.SE_USER_PUNISH_NTF;
+                        msgType = fenreto.net.chat.MsgType.LEAVE_CHANNEL_RES;
                     }
                     break;
                     case 800:
                     {
-                        msgType = fenreto.net.chat.MsgType.SR_REPORT_REQ;
+                        msgType = fenreto.net.chat.MsgType.INVITE_REQ;
                     }
                     break;
                     case 801:
                     {
-                        msgType = fenreto.net.chat.MsgType.SR_REPORT_RES;
+                        msgType = fenreto.net.chat.MsgType.INVITE_RES;
                     }
                     break;
                     case 802:
                     {
-                        msgType = fenreto.net.chat.MsgType.SR_USER_BLOCK_REQ;
+                        msgType = fenreto.net.chat.MsgType.INVITE_NTF;
                     }
                     break;
                     case 803:
                     {
-                        msgType = fenreto.net.chat.MsgType.SR_USER_BLOCK_RES;
+                        msgType = fenreto.net.chat.MsgType.RESPOND_INVITATION_REQ;
                     }
                     break;
                     case 804:
                     {
-                        msgType = fenreto.net.chat.MsgType.SR_USER_UNBLOCK_REQ;
+                        msgType = fenreto.net.chat.MsgType.RESPOND_INVITATION_RES;
                     }
                     break;
                     case 805:
                     {
-                        msgType = fenreto.net.chat.MsgType.SR_USER_UNBLOCK_RES;
+                        msgType = fenreto.net.chat.MsgType.RESPOND_INVITATION_NTF;
                     }
                     break;
                     case 900:
                     {
-                        msgType = fenreto.net.chat.MsgType.SU_USER_MUTE_REQ;
+                        msgType = fenreto.net.chat.MsgType.NOTIFICATION_REQ;
                     }
                     break;
                     case 901:
                     {
-                        msgType = fenreto.net.chat.MsgType.SU_USER_MUTE_RES;
+                        msgType = fenreto.net.chat.MsgType.NOTIFICATION_RES;
                     }
                     break;
                     case 902:
                     {
-                        msgType = fenreto.net.chat.MsgType.SU_USER_UNMUTE_RES;
+                        msgType = fenreto.net.chat.MsgType.NOTIFICATION_NTF;
                     }
                     break;
                     case 1000:
                     {
-                        msgType = fenreto.net.chat.MsgType.IS_SERVER_STATUS_REQ;
+                        msgType = fenreto.net.chat.MsgType.DESTROY_ROOM_REQ;
                     }
                     break;
                     case 1001:
                     {
-                        msgType = fenreto.net.chat.MsgType.IS_SERVER_STATUS_RES;
+                        msgType = fenreto.net.chat.MsgType.DESTROY_ROOM_RES;
                     }
                     break;
                     case 2000:
                     {
-                        msgType = fenreto.net.chat.MsgType.NR_NOTICE_UPDATE_NTF;
+                        msgType = fenreto.net.chat.MsgType.JOIN_ROOM_ORDER;
                     }
                     break;
                     case 2001:
                     {
-                        msgType = fenreto.net.chat.MsgType.NR_NOTICE_RETRANSMIT_REQ;
+                        msgType = fenreto.net.chat.MsgType.LEAVE_ROOM_ORDER;
                     }
                     break;
                     case 2002:
                     {
-                        msgType = fenreto.net.chat.MsgType.NR_NOTICE_RETRANSMIT_RES;
+                        msgType = fenreto.net.chat.MsgType.NOTIFICATION_ORDER;
                     }
                     break;
                     case 2003:
                     {
-                        msgType = fenreto.net.chat.MsgType.NR_USER_BLOCK_NOTICE_NTF;
+                        msgType = fenreto.net.chat.MsgType.DESTROY_ROOM_ORDER;
                     }
                     break;
                     default:
@@ -630,32 +631,32 @@ public sealed partial class AlvaRen : TypeModel
                 {
                     case 1:
                     {
-                        cipherType = fenreto.net.chat.CipherType.NONE;
+                        cipherType = fenreto.net.chat.CipherType.PLAIN;
                     }
                     break;
                     case 2:
                     {
-                        cipherType = fenreto.net.chat.CipherType.XOR;
+                        cipherType = fenreto.net.chat.CipherType.AES_128_CBC;
                     }
                     break;
                     case 3:
                     {
-                        cipherType = fenreto.net.chat.CipherType.RSA;
+                        cipherType = fenreto.net.chat.CipherType.AES_192_CBC;
                     }
                     break;
                     case 4:
                     {
-                        cipherType = fenreto.net.chat.CipherType.AES256;
+                        cipherType = fenreto.net.chat.CipherType.AES_256_CBC;
                     }
                     break;
                     case 5:
                     {
-                        cipherType = fenreto.net.chat.CipherType.DH;
+                        cipherType = fenreto.net.chat.CipherType.RC4_40;
                     }
                     break;
                     case 6:
                     {
-                        cipherType = fenreto.net.chat.CipherType.SEED;
+                        cipherType = fenreto.net.chat.CipherType.RC4_128;
                     }
                     break;
                     default:
@@ -1039,7 +1040,7 @@ public sealed partial class AlvaRen : TypeModel
             var value = obj.error;
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             // Error wire numbers are not in order. SUCCESS is 0, the specific failures run from
-            // 100 to 116, INVALID_SERVER_ID is 999, INVALID_LANG is 1000, and ERROR_UNKNOWN is
+            // 100 to 116, DB_FAIL is 999, UNKNOWN is 1000, and FAIL is
             // 9999. A new code needs a number unused by all of these.
             switch (value)
             {
@@ -1051,102 +1052,102 @@ public sealed partial class AlvaRen : TypeModel
                     ProtoWriter.WriteInt32(0, writer);
                 }
                 break;
-                case fenreto.net.chat.ErrorCode.ERROR_UNKNOWN:
+                case fenreto.net.chat.ErrorCode.FAIL:
                 {
                     ProtoWriter.WriteInt32(9999, writer);
                 }
                 break;
-                case fenreto.net.chat.ErrorCode.CHAT_SERVICE_INACTIVE:
+                case fenreto.net.chat.ErrorCode.INVALID_PARAM:
                 {
                     ProtoWriter.WriteInt32(100, writer);
                 }
                 break;
-                case fenreto.net.chat.ErrorCode.LOGIN_FAILED:
+                case fenreto.net.chat.ErrorCode.INVALID_GAMECODE:
                 {
                     ProtoWriter.WriteInt32(101, writer);
                 }
                 break;
-                case fenreto.net.chat.ErrorCode.ALREADY_LOGIN_FAILED:
+                case fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN:
                 {
                     ProtoWriter.WriteInt32(102, writer);
                 }
                 break;
-                case fenreto.net.chat.ErrorCode.INVALID_SESSION_FAILED:
+                case fenreto.net.chat.ErrorCode.INVALID_ROOMTAG:
                 {
                     ProtoWriter.WriteInt32(103, writer);
                 }
                 break;
-                case fenreto.net.chat.ErrorCode.INVALID_ROOM_FAILED:
+                case fenreto.net.chat.ErrorCode.INVALID_ROOMINFO:
                 {
                     ProtoWriter.WriteInt32(104, writer);
                 }
                 break;
-                case fenreto.net.chat.ErrorCode.INVALID_SERVERLIST_FAILED:
+                case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME:
                 {
                     ProtoWriter.WriteInt32(105, writer);
                 }
                 break;
-                case fenreto.net.chat.ErrorCode.INVALID_CONTENTS_MAXLENGTH_FAILED:
+                case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO:
                 {
                     ProtoWriter.WriteInt32(106, writer);
                 }
                 break;
-                case fenreto.net.chat.ErrorCode.INVALID_CONTENTS_FAILED:
+                case fenreto.net.chat.ErrorCode.USER_NOT_FOUND:
                 {
                     ProtoWriter.WriteInt32(107, writer);
                 }
                 break;
-                case fenreto.net.chat.ErrorCode.INVALID_COMMAND_FAILED:
+                case fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND:
                 {
                     ProtoWriter.WriteInt32(108, writer);
                 }
                 break;
-                case fenreto.net.chat.ErrorCode.INVALID_REPORTSN_FAILED:
+                case fenreto.net.chat.ErrorCode.ALREADY_JOINED:
                 {
                     ProtoWriter.WriteInt32(109, writer);
                 }
                 break;
-                case fenreto.net.chat.ErrorCode.INVALID_PERMISSION:
+                case fenreto.net.chat.ErrorCode.NOT_JOINED:
                 {
                     ProtoWriter.WriteInt32(110, writer);
                 }
                 break;
-                case fenreto.net.chat.ErrorCode.DUPLICATE_NICKNAME_FAILED:
+                case fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS:
                 {
                     ProtoWriter.WriteInt32(111, writer);
                 }
                 break;
-                case fenreto.net.chat.ErrorCode.DUPLICATE_USERTYPE_FAILED:
+                case fenreto.net.chat.ErrorCode.PERMISSION_DENIED:
                 {
                     ProtoWriter.WriteInt32(112, writer);
                 }
                 break;
-                case fenreto.net.chat.ErrorCode.DUMMY_NICKNAME_FAILED:
+                case fenreto.net.chat.ErrorCode.LIMIT_QOS:
                 {
                     ProtoWriter.WriteInt32(113, writer);
                 }
                 break;
-                case fenreto.net.chat.ErrorCode.BLOCK_STATUS_NICKNAME_FAILED:
+                case fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM:
                 {
                     ProtoWriter.WriteInt32(114, writer);
                 }
                 break;
-                case fenreto.net.chat.ErrorCode.INSUFFICIENT_RESOURCES_FAILED:
+                case fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG:
                 {
                     ProtoWriter.WriteInt32(115, writer);
                 }
                 break;
-                case fenreto.net.chat.ErrorCode.INVALID_TEMPLATE_ID_FAILED:
+                case fenreto.net.chat.ErrorCode.INVALID_MESSAGE:
                 {
                     ProtoWriter.WriteInt32(116, writer);
                 }
                 break;
-                case fenreto.net.chat.ErrorCode.INVALID_SERVER_ID:
+                case fenreto.net.chat.ErrorCode.DB_FAIL:
                 {
                     ProtoWriter.WriteInt32(999, writer);
                 }
                 break;
-                case fenreto.net.chat.ErrorCode.INVALID_LANG:
+                case fenreto.net.chat.ErrorCode.UNKNOWN:
                 {
                     ProtoWriter.WriteInt32(1000, writer);
                 }
@@ -1163,4 +1164,5 @@ public sealed partial class AlvaRen : TypeModel
 
         ProtoWriter.AppendExtensionData(obj, writer);
     }
+}
 }

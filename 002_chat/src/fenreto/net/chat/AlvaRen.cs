@@ -465,7 +465,7 @@ namespace fenreto.net.chat
 
     /// <summary>
     /// Writes a RoomType as field 1 with an explicit wire value for each member. The wire numbers
-    /// are fixed here, not taken from the enum's underlying values: DEFAULT is 1 and MODIFICATION
+    /// are fixed here, not taken from the enum's underlying values: CHANNEL is 1 and GAME_DEFINED
     /// is 100.
     /// </summary>
     private static void Write(RoomType obj, ProtoWriter writer)
@@ -473,15 +473,15 @@ namespace fenreto.net.chat
       // The header is written before the value is checked, so it is already in the stream when an
       // unmapped value throws.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      if (obj == RoomType.DEFAULT)
+      if (obj == RoomType.CHANNEL)
         ProtoWriter.WriteInt32(1, writer);
-      else if (obj == RoomType.NOTIFICATION)
+      else if (obj == RoomType.GUILD)
         ProtoWriter.WriteInt32(2, writer);
-      else if (obj == RoomType.OPEN_PROFILE_CHATTING)
+      else if (obj == RoomType.PARTY)
         ProtoWriter.WriteInt32(3, writer);
-      else if (obj == RoomType.PRIVATE_LOBBY)
+      else if (obj == RoomType.PRIVATE)
         ProtoWriter.WriteInt32(4, writer);
-      else if (obj == RoomType.MODIFICATION)
+      else if (obj == RoomType.GAME_DEFINED)
         ProtoWriter.WriteInt32(100, writer);
       else
         ProtoWriter.ThrowEnumException(writer, (object) obj);
@@ -498,15 +498,15 @@ namespace fenreto.net.chat
       switch (value)
       {
         case 1:
-          return RoomType.DEFAULT;
+          return RoomType.CHANNEL;
         case 2:
-          return RoomType.NOTIFICATION;
+          return RoomType.GUILD;
         case 3:
-          return RoomType.OPEN_PROFILE_CHATTING;
+          return RoomType.PARTY;
         case 4:
-          return RoomType.PRIVATE_LOBBY;
+          return RoomType.PRIVATE;
         case 100:
-          return RoomType.MODIFICATION;
+          return RoomType.GAME_DEFINED;
         default:
           // ThrowEnumException does not return normally. The return after it only satisfies the
           // compiler.
