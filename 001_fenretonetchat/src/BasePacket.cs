@@ -1,8 +1,8 @@
 namespace fenreto.net.chat
 {
     /// <summary>
-    /// Envelope for every message: msgType names the message whose serialized bytes are in payload. msgType
-    /// is required and always written.
+    /// Envelope for every message: msgType names the message whose serialized bytes are in
+    /// payload. msgType is required and always written.
     /// </summary>
     [global::System.Serializable]
     [global::ProtoBuf.ProtoContract(Name = @"BasePacket")]
@@ -67,7 +67,7 @@ namespace fenreto.net.chat
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"payload", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public byte[] payload
         {
-            get { return _payload ?? null; }
+            get { return _payload; }
             set { _payload = value; }
         }
         [global::System.Xml.Serialization.XmlIgnore]
