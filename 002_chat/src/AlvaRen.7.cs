@@ -691,8 +691,8 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
             case fenreto.net.chat.MsgType.NOTIFICATION_NTF:
                 ProtoBuf.ProtoWriter.WriteInt32(902, writer);
                 break;
-            // The 1000s and 2000s groups follow the same pairing. A request at an even number is
-            // answered at the next odd number, e.g. DESTROY_ROOM_REQ 1000 and DESTROY_ROOM_RES 1001.
+            // The 1000s group follows the same pairing, DESTROY_ROOM_REQ 1000 and DESTROY_ROOM_RES
+            // 1001; the 2000s hold the ORDER kinds, JOIN_ROOM_ORDER 2000 to DESTROY_ROOM_ORDER 2003.
             case fenreto.net.chat.MsgType.DESTROY_ROOM_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(1000, writer);
                 break;
