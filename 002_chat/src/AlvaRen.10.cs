@@ -267,6 +267,8 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel {
             // When the message already holds a list, rooms from every field 2 run are appended to
             // it, so runs split by other fields add up.
             System.Collections.Generic.List<fenreto.net.chat.RoomID> rooms = obj.rooms;
+            // SignOutNtf creates its rooms list with the object and has no setter, so rooms is
+            // never null here; the null branch is the usual guard for a get-only list.
             if (rooms == null) {
                 rooms = new System.Collections.Generic.List<fenreto.net.chat.RoomID>();
             }
