@@ -7,9 +7,8 @@ namespace fenreto.net.chat {
 public sealed partial class AlvaRen : TypeModel
 {
     /// <summary>
-    /// Lookup table from each serializable type to an integer key; it is declared here and never
-    /// assigned in this file, so any code that reads it needs another part of this class to fill it
-    /// first.
+    /// Lookup table from each serializable type to an integer key, filled by the static
+    /// constructor in AlvaRen.cs.
     /// </summary>
     private static readonly Dictionary<Type, int> knownTypes;
 
