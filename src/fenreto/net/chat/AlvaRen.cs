@@ -90,17 +90,17 @@ namespace fenreto.net.chat {
         case 1: return Read((fenreto.net.chat.ChatNtf)value, source);
         case 2: return Read((fenreto.net.chat.ChatReq)value, source);
         case 3: return Read((fenreto.net.chat.ChatRes)value, source);
-        case 4: return _4(value, source);
+        case 4: return ReadCipherType(value, source);
         case 5: return Read((fenreto.net.chat.DestroyRoomReq)value, source);
         case 6: return Read((fenreto.net.chat.DestroyRoomRes)value, source);
-        case 7: return _7(value, source);
+        case 7: return ReadErrorCode(value, source);
         case 8: return Read((fenreto.net.chat.GetJoinedRoomsReq)value, source);
         case 9: return Read((fenreto.net.chat.GetJoinedRoomsRes)value, source);
         case 10: return Read((fenreto.net.chat.GetMessagesReq)value, source);
         case 11: return Read((fenreto.net.chat.GetMessagesRes)value, source);
         case 12: return Read((fenreto.net.chat.GetRoomInfoReq)value, source);
         case 13: return Read((fenreto.net.chat.GetRoomInfoRes)value, source);
-        case 14: return _14(value, source);
+        case 14: return ReadHMACType(value, source);
         case 15: return Read((fenreto.net.chat.InviteNtf)value, source);
         case 16: return Read((fenreto.net.chat.InviteReq)value, source);
         case 17: return Read((fenreto.net.chat.InviteRes)value, source);
@@ -112,16 +112,16 @@ namespace fenreto.net.chat {
         case 23: return Read((fenreto.net.chat.LeaveChannelReq)value, source);
         case 24: return Read((fenreto.net.chat.LeaveChannelRes)value, source);
         case 25: return Read((fenreto.net.chat.LeaveRoomNtf)value, source);
-        case 26: return _26(value, source);
+        case 26: return ReadLeaveRoomNtfReason(value, source);
         case 27: return Read((fenreto.net.chat.LeaveRoomReq)value, source);
         case 28: return Read((fenreto.net.chat.LeaveRoomRes)value, source);
         case 29: return Read((fenreto.net.chat.Message)value, source);
-        case 30: return _30(value, source);
-        case 31: return _31(value, source);
+        case 30: return ReadMessageContentType(value, source);
+        case 31: return ReadMessageMessageType(value, source);
         case 32: return Read((fenreto.net.chat.ModifyRoomInfoNtf)value, source);
         case 33: return Read((fenreto.net.chat.ModifyRoomInfoReq)value, source);
         case 34: return Read((fenreto.net.chat.ModifyRoomInfoRes)value, source);
-        case 35: return _35(value, source);
+        case 35: return ReadMsgType(value, source);
         case 36: return Read((fenreto.net.chat.NotificationNtf)value, source);
         case 37: return Read((fenreto.net.chat.NotificationReq)value, source);
         case 38: return Read((fenreto.net.chat.NotificationRes)value, source);
@@ -136,7 +136,7 @@ namespace fenreto.net.chat {
         case 47: return Read((fenreto.net.chat.RoomID)value, source);
         case 48: return Read((fenreto.net.chat.RoomInfo)value, source);
         case 49: return Read((fenreto.net.chat.RoomInfo.Option)value, source);
-        case 50: return _50(value, source);
+        case 50: return ReadRoomType(value, source);
         case 51: return Read((fenreto.net.chat.SearchMessagesReq)value, source);
         case 52: return Read((fenreto.net.chat.SearchMessagesRes)value, source);
         case 53: return Read((fenreto.net.chat.SignInNtf)value, source);
@@ -144,8 +144,8 @@ namespace fenreto.net.chat {
         case 55: return Read((fenreto.net.chat.SignInRes)value, source);
         case 56: return Read((fenreto.net.chat.SignOutNtf)value, source);
         case 57: return Read((fenreto.net.chat.UserInfo)value, source);
-        case 58: return _58(value, source);
-        case 59: return _59(value, source);
+        case 58: return ReadUserState(value, source);
+        case 59: return ReadUserType(value, source);
         default: break;
       }
       // Keys outside 0 to 59 return null instead of throwing. A null result can therefore also
@@ -159,38 +159,38 @@ namespace fenreto.net.chat {
     /// zero value (default), and the result comes back boxed as object. For example, Deserialize(4,
     /// null, reader) reads starting from default(CipherType).
     /// </summary>
-    internal static object _4(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadCipherType(object value, ProtoBuf.ProtoReader source) {
     	return Read(value != null ? (fenreto.net.chat.CipherType)value : default(fenreto.net.chat.CipherType), source);
     }
-    internal static object _7(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadErrorCode(object value, ProtoBuf.ProtoReader source) {
     	return Read(value != null ? (fenreto.net.chat.ErrorCode)value : default(fenreto.net.chat.ErrorCode), source);
     }
-    internal static object _14(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadHMACType(object value, ProtoBuf.ProtoReader source) {
     	return Read(value != null ? (fenreto.net.chat.HMACType)value : default(fenreto.net.chat.HMACType), source);
     }
     /// <summary>
     /// Same null-to-default rule, applied to the enum nested in LeaveRoomNtf. A null value reads
     /// starting from default(LeaveRoomNtf.Reason).
     /// </summary>
-    internal static object _26(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadLeaveRoomNtfReason(object value, ProtoBuf.ProtoReader source) {
     	return Read(value != null ? (fenreto.net.chat.LeaveRoomNtf.Reason)value : default(fenreto.net.chat.LeaveRoomNtf.Reason), source);
     }
-    internal static object _30(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadMessageContentType(object value, ProtoBuf.ProtoReader source) {
     	return Read(value != null ? (fenreto.net.chat.Message.ContentType)value : default(fenreto.net.chat.Message.ContentType), source);
     }
-    internal static object _31(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadMessageMessageType(object value, ProtoBuf.ProtoReader source) {
     	return Read(value != null ? (fenreto.net.chat.Message.MessageType)value : default(fenreto.net.chat.Message.MessageType), source);
     }
-    internal static object _35(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadMsgType(object value, ProtoBuf.ProtoReader source) {
     	return Read(value != null ? (fenreto.net.chat.MsgType)value : default(fenreto.net.chat.MsgType), source);
     }
-    internal static object _50(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadRoomType(object value, ProtoBuf.ProtoReader source) {
     	return Read(value != null ? (fenreto.net.chat.RoomType)value : default(fenreto.net.chat.RoomType), source);
     }
-    internal static object _58(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadUserState(object value, ProtoBuf.ProtoReader source) {
     	return Read(value != null ? (fenreto.net.chat.UserState)value : default(fenreto.net.chat.UserState), source);
     }
-    internal static object _59(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadUserType(object value, ProtoBuf.ProtoReader source) {
     	return Read(value != null ? (fenreto.net.chat.UserType)value : default(fenreto.net.chat.UserType), source);
     }
     /// <summary>
