@@ -13,865 +13,863 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel{
 /// ErrorCode. Any other field number is kept as extension data, not dropped, so a later write can
 /// send it back out unchanged.
 /// </summary>
-private static fenreto.net.chat.ChatRes Read(fenreto.net.chat.ChatRes a, ProtoBuf.ProtoReader b) {
+private static fenreto.net.chat.ChatRes Read(fenreto.net.chat.ChatRes obj, ProtoBuf.ProtoReader reader) {
 // Holds the decoded error code across the switch. It starts at the enum default, but it is only
 // stored if a case in the switch below matched. An unknown number throws before the assignment.
-fenreto.net.chat.ErrorCode e = default;
-int c;
+fenreto.net.chat.ErrorCode error = default;
+int field;
 // ReadFieldHeader returns 0 at the end of the current message or sub-message, so the loop stops
 // there. A field that appears more than once is read again, and the last value wins.
-while ((c = ((ProtoReader)b).ReadFieldHeader()) > 0) {
-  switch (c) {
-    case (int)1: {
+while ((field = reader.ReadFieldHeader()) > 0) {
+  switch (field) {
+    case 1: {
 // The object is created lazily, the first time a field arrives. NoteObject registers it with the
 // reader right away, before any of its fields are read, so that object references on the wire can
 // resolve to it.
-if (a == null) {
-fenreto.net.chat.ChatRes f = new fenreto.net.chat.ChatRes();
-ProtoReader.NoteObject((object)f, (ProtoReader)b);
-a = f;
+if (obj == null) {
+fenreto.net.chat.ChatRes created = new fenreto.net.chat.ChatRes();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 };
-long d = ((ProtoReader)b).ReadInt64();
-a.messageIndex = d;
+long messageIndex = reader.ReadInt64();
+obj.messageIndex = messageIndex;
 // The Specified flag marks the field as present. Without it, a writer would treat a messageIndex
 // of 0 the same as an absent field.
-a.messageIndexSpecified = true;
+obj.messageIndexSpecified = true;
 } break;
-    case (int)2: {
-if (a == null) {
-fenreto.net.chat.ChatRes g = new fenreto.net.chat.ChatRes();
-ProtoReader.NoteObject((object)g, (ProtoReader)b);
-a = g;
+    case 2: {
+if (obj == null) {
+fenreto.net.chat.ChatRes created = new fenreto.net.chat.ChatRes();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 };
-int f = ((ProtoReader)b).ReadInt32();
+int raw = reader.ReadInt32();
   // The wire value is checked against the exact set of ErrorCode values the code knows: 0, 100
   // through 116, 999, 1000 and 9999. Any other number, such as 117 or 500, fails the read instead
   // of being cast blindly. Adding a new ErrorCode member means adding a case here and in every
   // other ErrorCode switch in this file, or the read will throw.
-  switch (f) {
-    case (int)0: {
-e = (fenreto.net.chat.ErrorCode)0;
+  switch (raw) {
+    case 0: {
+error = fenreto.net.chat.ErrorCode.SUCCESS;
 };
  break;
-    case (int)9999: {
-e = (fenreto.net.chat.ErrorCode)9999;
+    case 9999: {
+error = fenreto.net.chat.ErrorCode.FAIL;
 };
  break;
-    case (int)100: {
-e = (fenreto.net.chat.ErrorCode)100;
+    case 100: {
+error = fenreto.net.chat.ErrorCode.INVALID_PARAM;
 };
  break;
-    case (int)101: {
-e = (fenreto.net.chat.ErrorCode)101;
+    case 101: {
+error = fenreto.net.chat.ErrorCode.INVALID_GAMECODE;
 };
  break;
-    case (int)102: {
-e = (fenreto.net.chat.ErrorCode)102;
+    case 102: {
+error = fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN;
 };
  break;
-    case (int)103: {
-e = (fenreto.net.chat.ErrorCode)103;
+    case 103: {
+error = fenreto.net.chat.ErrorCode.INVALID_ROOMTAG;
 };
  break;
-    case (int)104: {
-e = (fenreto.net.chat.ErrorCode)104;
+    case 104: {
+error = fenreto.net.chat.ErrorCode.INVALID_ROOMINFO;
 };
  break;
-    case (int)105: {
-e = (fenreto.net.chat.ErrorCode)105;
+    case 105: {
+error = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME;
 };
  break;
-    case (int)106: {
-e = (fenreto.net.chat.ErrorCode)106;
+    case 106: {
+error = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO;
 };
  break;
-    case (int)107: {
-e = (fenreto.net.chat.ErrorCode)107;
+    case 107: {
+error = fenreto.net.chat.ErrorCode.USER_NOT_FOUND;
 };
  break;
-    case (int)108: {
-e = (fenreto.net.chat.ErrorCode)108;
+    case 108: {
+error = fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND;
 };
  break;
-    case (int)109: {
-e = (fenreto.net.chat.ErrorCode)109;
+    case 109: {
+error = fenreto.net.chat.ErrorCode.ALREADY_JOINED;
 };
  break;
-    case (int)110: {
-e = (fenreto.net.chat.ErrorCode)110;
+    case 110: {
+error = fenreto.net.chat.ErrorCode.NOT_JOINED;
 };
  break;
-    case (int)111: {
-e = (fenreto.net.chat.ErrorCode)111;
+    case 111: {
+error = fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS;
 };
  break;
-    case (int)112: {
-e = (fenreto.net.chat.ErrorCode)112;
+    case 112: {
+error = fenreto.net.chat.ErrorCode.PERMISSION_DENIED;
 };
  break;
-    case (int)113: {
-e = (fenreto.net.chat.ErrorCode)113;
+    case 113: {
+error = fenreto.net.chat.ErrorCode.LIMIT_QOS;
 };
  break;
-    case (int)114: {
-e = (fenreto.net.chat.ErrorCode)114;
+    case 114: {
+error = fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM;
 };
  break;
-    case (int)115: {
-e = (fenreto.net.chat.ErrorCode)115;
+    case 115: {
+error = fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG;
 };
  break;
-    case (int)116: {
-e = (fenreto.net.chat.ErrorCode)116;
+    case 116: {
+error = fenreto.net.chat.ErrorCode.INVALID_MESSAGE;
 };
  break;
-    case (int)999: {
-e = (fenreto.net.chat.ErrorCode)999;
+    case 999: {
+error = fenreto.net.chat.ErrorCode.DB_FAIL;
 };
  break;
-    case (int)1000: {
-e = (fenreto.net.chat.ErrorCode)1000;
+    case 1000: {
+error = fenreto.net.chat.ErrorCode.UNKNOWN;
 };
  break;
     default: {
-((ProtoReader)b).ThrowEnumException(typeof(fenreto.net.chat.ErrorCode), f);
+reader.ThrowEnumException(typeof(fenreto.net.chat.ErrorCode), raw);
 }break;
 };
 // This is reached only when the switch matched a value, because the default case throws.
-a.error = e;
-a.errorSpecified = true;
+obj.error = error;
+obj.errorSpecified = true;
 } break;
     default: {
-if (a == null) {
-fenreto.net.chat.ChatRes i = new fenreto.net.chat.ChatRes();
-ProtoReader.NoteObject((object)i, (ProtoReader)b);
-a = i;
+if (obj == null) {
+fenreto.net.chat.ChatRes created = new fenreto.net.chat.ChatRes();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 };
-((ProtoReader)b).AppendExtensionData((IExtensible)a);
+reader.AppendExtensionData(obj);
 }break;
 };
 };
 // An empty message (no fields at all) still produces a registered, empty ChatRes and never returns
 // null. The Read methods below follow the same rule.
-if (a == null) {
-fenreto.net.chat.ChatRes k = new fenreto.net.chat.ChatRes();
-ProtoReader.NoteObject((object)k, (ProtoReader)b);
-a = k;
+if (obj == null) {
+fenreto.net.chat.ChatRes instance = new fenreto.net.chat.ChatRes();
+ProtoReader.NoteObject(instance, reader);
+obj = instance;
 };
-return a;}
+return obj;}
 /// <summary>
 /// Writes a CipherType as field 1 with varint wire type. The field header is written before the
 /// value is checked, so an undefined value throws after the header has already been emitted.
 /// </summary>
-private static void Write(fenreto.net.chat.CipherType a, ProtoBuf.ProtoWriter b) {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, (ProtoWriter)b);
+private static void Write(fenreto.net.chat.CipherType obj, ProtoBuf.ProtoWriter writer) {
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
   // Only the values 1 through 6 are accepted. Zero is not among them, so a default-initialized
   // CipherType throws here. This differs from ErrorCode, where 0 is valid.
-  switch (a) {
-    case (fenreto.net.chat.CipherType)(1): {
-ProtoBuf.ProtoWriter.WriteInt32((int)1, (ProtoWriter)b);
+  switch (obj) {
+    case fenreto.net.chat.CipherType.PLAIN: {
+ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 };
  break;
-    case (fenreto.net.chat.CipherType)(2): {
-ProtoBuf.ProtoWriter.WriteInt32((int)2, (ProtoWriter)b);
+    case fenreto.net.chat.CipherType.AES_128_CBC: {
+ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 };
  break;
-    case (fenreto.net.chat.CipherType)(3): {
-ProtoBuf.ProtoWriter.WriteInt32((int)3, (ProtoWriter)b);
+    case fenreto.net.chat.CipherType.AES_192_CBC: {
+ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 };
  break;
-    case (fenreto.net.chat.CipherType)(4): {
-ProtoBuf.ProtoWriter.WriteInt32((int)4, (ProtoWriter)b);
+    case fenreto.net.chat.CipherType.AES_256_CBC: {
+ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 };
  break;
-    case (fenreto.net.chat.CipherType)(5): {
-ProtoBuf.ProtoWriter.WriteInt32((int)5, (ProtoWriter)b);
+    case fenreto.net.chat.CipherType.RC4_40: {
+ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 };
  break;
-    case (fenreto.net.chat.CipherType)(6): {
-ProtoBuf.ProtoWriter.WriteInt32((int)6, (ProtoWriter)b);
+    case fenreto.net.chat.CipherType.RC4_128: {
+ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 };
  break;
     default: {
-ProtoBuf.ProtoWriter.ThrowEnumException((ProtoWriter)(ProtoWriter)b, (object)a);
+ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
 }break;
 };
 }
 /// <summary>
 /// Reads a bare CipherType varint. The caller has already consumed the field header. The parameter
-/// a is never read; the result comes only from the wire value, and anything outside 1 through 6
+/// obj is never read; the result comes only from the wire value, and anything outside 1 through 6
 /// throws.
 /// </summary>
-private static fenreto.net.chat.CipherType Read(fenreto.net.chat.CipherType a, ProtoBuf.ProtoReader b) {
-fenreto.net.chat.CipherType c = default;
-int d = ((ProtoReader)b).ReadInt32();
-  switch (d) {
-    case (int)1: {
-c = (fenreto.net.chat.CipherType)1;
+private static fenreto.net.chat.CipherType Read(fenreto.net.chat.CipherType obj, ProtoBuf.ProtoReader reader) {
+fenreto.net.chat.CipherType result = default;
+int raw = reader.ReadInt32();
+  switch (raw) {
+    case 1: {
+result = fenreto.net.chat.CipherType.PLAIN;
 };
  break;
-    case (int)2: {
-c = (fenreto.net.chat.CipherType)2;
+    case 2: {
+result = fenreto.net.chat.CipherType.AES_128_CBC;
 };
  break;
-    case (int)3: {
-c = (fenreto.net.chat.CipherType)3;
+    case 3: {
+result = fenreto.net.chat.CipherType.AES_192_CBC;
 };
  break;
-    case (int)4: {
-c = (fenreto.net.chat.CipherType)4;
+    case 4: {
+result = fenreto.net.chat.CipherType.AES_256_CBC;
 };
  break;
-    case (int)5: {
-c = (fenreto.net.chat.CipherType)5;
+    case 5: {
+result = fenreto.net.chat.CipherType.RC4_40;
 };
  break;
-    case (int)6: {
-c = (fenreto.net.chat.CipherType)6;
+    case 6: {
+result = fenreto.net.chat.CipherType.RC4_128;
 };
  break;
     default: {
-((ProtoReader)b).ThrowEnumException(typeof(fenreto.net.chat.CipherType), d);
+reader.ThrowEnumException(typeof(fenreto.net.chat.CipherType), raw);
 }break;
 };
-return c;}
+return result;}
 /// <summary>
 /// Writes a DestroyRoomReq. Subclasses are rejected, because this method only knows the fields of
 /// the exact type, and writing a subtype would silently drop its extra data.
 /// </summary>
-private static void Write(fenreto.net.chat.DestroyRoomReq a, ProtoBuf.ProtoWriter b) {
-if ((object)((object)a).GetType() != (object)typeof(fenreto.net.chat.DestroyRoomReq)) {
-ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((System.Type)(System.Type)typeof(fenreto.net.chat.DestroyRoomReq), (System.Type)(System.Type)((object)a).GetType());};
-fenreto.net.chat.RoomID d = a.roomId;
+private static void Write(fenreto.net.chat.DestroyRoomReq obj, ProtoBuf.ProtoWriter writer) {
+if (obj.GetType() != typeof(fenreto.net.chat.DestroyRoomReq)) {
+ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(fenreto.net.chat.DestroyRoomReq), obj.GetType());};
+fenreto.net.chat.RoomID roomId = obj.roomId;
 // A null roomId is left out entirely instead of being written as an empty sub-message. After a
 // round trip it therefore reads back as whatever the new object's default is.
-if ((object)d != (object)null) {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, (ProtoWriter)b);
+if (roomId != null) {
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 // StartSubItem and EndSubItem wrap the nested RoomID in a length prefix, as the String wire type
 // requires. The two calls must stay paired around the nested Write.
-ProtoBuf.SubItemToken c = ProtoBuf.ProtoWriter.StartSubItem((object)d, (ProtoWriter)b);
-Write(d, (ProtoWriter)b);
-ProtoBuf.ProtoWriter.EndSubItem((SubItemToken)c, (ProtoWriter)b);
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(roomId, writer);
+Write(roomId, writer);
+ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 };
 // Unknown fields captured during an earlier read are written back after the known fields. This
 // preserves data from newer peers.
-ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)(IExtensible)a, (ProtoWriter)b);}
-private static fenreto.net.chat.DestroyRoomReq Read(fenreto.net.chat.DestroyRoomReq a, ProtoBuf.ProtoReader b) {
-int c;
-while ((c = ((ProtoReader)b).ReadFieldHeader()) > 0) {
-  switch (c) {
-    case (int)1: {
-if (a == null) {
-fenreto.net.chat.DestroyRoomReq f = new fenreto.net.chat.DestroyRoomReq();
-ProtoReader.NoteObject((object)f, (ProtoReader)b);
-a = f;
+ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);}
+private static fenreto.net.chat.DestroyRoomReq Read(fenreto.net.chat.DestroyRoomReq obj, ProtoBuf.ProtoReader reader) {
+int field;
+while ((field = reader.ReadFieldHeader()) > 0) {
+  switch (field) {
+    case 1: {
+if (obj == null) {
+fenreto.net.chat.DestroyRoomReq created = new fenreto.net.chat.DestroyRoomReq();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 };
 // Passing in the existing roomId lets a repeated field 1 merge into the same RoomID instead of
 // replacing it.
-fenreto.net.chat.RoomID g = a.roomId;
-// The nested read is bounded by the sub-message length, so Read(g, b) stops at the RoomID's own
-// end, not at the end of the outer message.
-ProtoBuf.SubItemToken d = ProtoBuf.ProtoReader.StartSubItem((ProtoReader)b);
-fenreto.net.chat.RoomID h = Read(g, (ProtoReader)b);
-ProtoBuf.ProtoReader.EndSubItem((SubItemToken)d, (ProtoReader)b);
-fenreto.net.chat.RoomID e = h;
+fenreto.net.chat.RoomID oldRoomId = obj.roomId;
+// The nested read is bounded by the sub-message length, so Read(oldRoomId, reader) stops at the
+// RoomID's own end, not at the end of the outer message.
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+fenreto.net.chat.RoomID roomId = Read(oldRoomId, reader);
+ProtoBuf.ProtoReader.EndSubItem(token, reader);
 // roomId is only assigned when the nested read produced an object. A non-null existing value is
 // never overwritten with null.
-if ((object)e != (object)null) {
-a.roomId = e;
+if (roomId != null) {
+obj.roomId = roomId;
 }} break;
     default: {
-if (a == null) {
-fenreto.net.chat.DestroyRoomReq i = new fenreto.net.chat.DestroyRoomReq();
-ProtoReader.NoteObject((object)i, (ProtoReader)b);
-a = i;
+if (obj == null) {
+fenreto.net.chat.DestroyRoomReq created = new fenreto.net.chat.DestroyRoomReq();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 };
-((ProtoReader)b).AppendExtensionData((IExtensible)a);
+reader.AppendExtensionData(obj);
 }break;
 };
 };
-if (a == null) {
-fenreto.net.chat.DestroyRoomReq k = new fenreto.net.chat.DestroyRoomReq();
-ProtoReader.NoteObject((object)k, (ProtoReader)b);
-a = k;
+if (obj == null) {
+fenreto.net.chat.DestroyRoomReq instance = new fenreto.net.chat.DestroyRoomReq();
+ProtoReader.NoteObject(instance, reader);
+obj = instance;
 };
-return a;}
+return obj;}
 /// <summary>
 /// Writes a DestroyRoomRes. The error field is emitted only when errorSpecified is set, so a
 /// response whose error is left at its default carries no field 1 at all.
 /// </summary>
-private static void Write(fenreto.net.chat.DestroyRoomRes a, ProtoBuf.ProtoWriter b) {
-if ((object)((object)a).GetType() != (object)typeof(fenreto.net.chat.DestroyRoomRes)) {
-ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((System.Type)(System.Type)typeof(fenreto.net.chat.DestroyRoomRes), (System.Type)(System.Type)((object)a).GetType());};
+private static void Write(fenreto.net.chat.DestroyRoomRes obj, ProtoBuf.ProtoWriter writer) {
+if (obj.GetType() != typeof(fenreto.net.chat.DestroyRoomRes)) {
+ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(fenreto.net.chat.DestroyRoomRes), obj.GetType());};
 // When errorSpecified is false, the error value is not checked at all, even if it is outside the
 // known set.
-if (a.errorSpecified) {
-fenreto.net.chat.ErrorCode d = a.error;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, (ProtoWriter)b);
-  switch (d) {
-    case (fenreto.net.chat.ErrorCode)(0): {
-ProtoBuf.ProtoWriter.WriteInt32((int)0, (ProtoWriter)b);
+if (obj.errorSpecified) {
+fenreto.net.chat.ErrorCode error = obj.error;
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+  switch (error) {
+    case fenreto.net.chat.ErrorCode.SUCCESS: {
+ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(9999): {
-ProtoBuf.ProtoWriter.WriteInt32((int)9999, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.FAIL: {
+ProtoBuf.ProtoWriter.WriteInt32(9999, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(100): {
-ProtoBuf.ProtoWriter.WriteInt32((int)100, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_PARAM: {
+ProtoBuf.ProtoWriter.WriteInt32(100, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(101): {
-ProtoBuf.ProtoWriter.WriteInt32((int)101, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_GAMECODE: {
+ProtoBuf.ProtoWriter.WriteInt32(101, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(102): {
-ProtoBuf.ProtoWriter.WriteInt32((int)102, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN: {
+ProtoBuf.ProtoWriter.WriteInt32(102, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(103): {
-ProtoBuf.ProtoWriter.WriteInt32((int)103, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_ROOMTAG: {
+ProtoBuf.ProtoWriter.WriteInt32(103, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(104): {
-ProtoBuf.ProtoWriter.WriteInt32((int)104, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_ROOMINFO: {
+ProtoBuf.ProtoWriter.WriteInt32(104, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(105): {
-ProtoBuf.ProtoWriter.WriteInt32((int)105, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME: {
+ProtoBuf.ProtoWriter.WriteInt32(105, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(106): {
-ProtoBuf.ProtoWriter.WriteInt32((int)106, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO: {
+ProtoBuf.ProtoWriter.WriteInt32(106, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(107): {
-ProtoBuf.ProtoWriter.WriteInt32((int)107, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.USER_NOT_FOUND: {
+ProtoBuf.ProtoWriter.WriteInt32(107, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(108): {
-ProtoBuf.ProtoWriter.WriteInt32((int)108, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND: {
+ProtoBuf.ProtoWriter.WriteInt32(108, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(109): {
-ProtoBuf.ProtoWriter.WriteInt32((int)109, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.ALREADY_JOINED: {
+ProtoBuf.ProtoWriter.WriteInt32(109, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(110): {
-ProtoBuf.ProtoWriter.WriteInt32((int)110, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.NOT_JOINED: {
+ProtoBuf.ProtoWriter.WriteInt32(110, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(111): {
-ProtoBuf.ProtoWriter.WriteInt32((int)111, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS: {
+ProtoBuf.ProtoWriter.WriteInt32(111, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(112): {
-ProtoBuf.ProtoWriter.WriteInt32((int)112, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.PERMISSION_DENIED: {
+ProtoBuf.ProtoWriter.WriteInt32(112, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(113): {
-ProtoBuf.ProtoWriter.WriteInt32((int)113, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.LIMIT_QOS: {
+ProtoBuf.ProtoWriter.WriteInt32(113, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(114): {
-ProtoBuf.ProtoWriter.WriteInt32((int)114, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM: {
+ProtoBuf.ProtoWriter.WriteInt32(114, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(115): {
-ProtoBuf.ProtoWriter.WriteInt32((int)115, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG: {
+ProtoBuf.ProtoWriter.WriteInt32(115, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(116): {
-ProtoBuf.ProtoWriter.WriteInt32((int)116, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_MESSAGE: {
+ProtoBuf.ProtoWriter.WriteInt32(116, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(999): {
-ProtoBuf.ProtoWriter.WriteInt32((int)999, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.DB_FAIL: {
+ProtoBuf.ProtoWriter.WriteInt32(999, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(1000): {
-ProtoBuf.ProtoWriter.WriteInt32((int)1000, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.UNKNOWN: {
+ProtoBuf.ProtoWriter.WriteInt32(1000, writer);
 };
  break;
     default: {
-ProtoBuf.ProtoWriter.ThrowEnumException((ProtoWriter)(ProtoWriter)b, (object)d);
+ProtoBuf.ProtoWriter.ThrowEnumException(writer, error);
 }break;
 };
-}ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)(IExtensible)a, (ProtoWriter)b);}
-private static fenreto.net.chat.DestroyRoomRes Read(fenreto.net.chat.DestroyRoomRes a, ProtoBuf.ProtoReader b) {
+}ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);}
+private static fenreto.net.chat.DestroyRoomRes Read(fenreto.net.chat.DestroyRoomRes obj, ProtoBuf.ProtoReader reader) {
 // Uses the same known-value check as in ChatRes. An error code unknown to this build aborts the
 // whole read.
-fenreto.net.chat.ErrorCode d = default;
-int c;
-while ((c = ((ProtoReader)b).ReadFieldHeader()) > 0) {
-  switch (c) {
-    case (int)1: {
-if (a == null) {
-fenreto.net.chat.DestroyRoomRes f = new fenreto.net.chat.DestroyRoomRes();
-ProtoReader.NoteObject((object)f, (ProtoReader)b);
-a = f;
+fenreto.net.chat.ErrorCode error = default;
+int field;
+while ((field = reader.ReadFieldHeader()) > 0) {
+  switch (field) {
+    case 1: {
+if (obj == null) {
+fenreto.net.chat.DestroyRoomRes created = new fenreto.net.chat.DestroyRoomRes();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 };
-int e = ((ProtoReader)b).ReadInt32();
-  switch (e) {
-    case (int)0: {
-d = (fenreto.net.chat.ErrorCode)0;
-};
- break;
-    case (int)9999: {
-d = (fenreto.net.chat.ErrorCode)9999;
+int raw = reader.ReadInt32();
+  switch (raw) {
+    case 0: {
+error = fenreto.net.chat.ErrorCode.SUCCESS;
 };
  break;
-    case (int)100: {
-d = (fenreto.net.chat.ErrorCode)100;
+    case 9999: {
+error = fenreto.net.chat.ErrorCode.FAIL;
 };
  break;
-    case (int)101: {
-d = (fenreto.net.chat.ErrorCode)101;
+    case 100: {
+error = fenreto.net.chat.ErrorCode.INVALID_PARAM;
 };
  break;
-    case (int)102: {
-d = (fenreto.net.chat.ErrorCode)102;
+    case 101: {
+error = fenreto.net.chat.ErrorCode.INVALID_GAMECODE;
 };
  break;
-    case (int)103: {
-d = (fenreto.net.chat.ErrorCode)103;
+    case 102: {
+error = fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN;
 };
  break;
-    case (int)104: {
-d = (fenreto.net.chat.ErrorCode)104;
+    case 103: {
+error = fenreto.net.chat.ErrorCode.INVALID_ROOMTAG;
 };
  break;
-    case (int)105: {
-d = (fenreto.net.chat.ErrorCode)105;
+    case 104: {
+error = fenreto.net.chat.ErrorCode.INVALID_ROOMINFO;
 };
  break;
-    case (int)106: {
-d = (fenreto.net.chat.ErrorCode)106;
+    case 105: {
+error = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME;
 };
  break;
-    case (int)107: {
-d = (fenreto.net.chat.ErrorCode)107;
+    case 106: {
+error = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO;
 };
  break;
-    case (int)108: {
-d = (fenreto.net.chat.ErrorCode)108;
+    case 107: {
+error = fenreto.net.chat.ErrorCode.USER_NOT_FOUND;
 };
  break;
-    case (int)109: {
-d = (fenreto.net.chat.ErrorCode)109;
+    case 108: {
+error = fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND;
 };
  break;
-    case (int)110: {
-d = (fenreto.net.chat.ErrorCode)110;
+    case 109: {
+error = fenreto.net.chat.ErrorCode.ALREADY_JOINED;
 };
  break;
-    case (int)111: {
-d = (fenreto.net.chat.ErrorCode)111;
+    case 110: {
+error = fenreto.net.chat.ErrorCode.NOT_JOINED;
 };
  break;
-    case (int)112: {
-d = (fenreto.net.chat.ErrorCode)112;
+    case 111: {
+error = fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS;
 };
  break;
-    case (int)113: {
-d = (fenreto.net.chat.ErrorCode)113;
+    case 112: {
+error = fenreto.net.chat.ErrorCode.PERMISSION_DENIED;
 };
  break;
-    case (int)114: {
-d = (fenreto.net.chat.ErrorCode)114;
+    case 113: {
+error = fenreto.net.chat.ErrorCode.LIMIT_QOS;
 };
  break;
-    case (int)115: {
-d = (fenreto.net.chat.ErrorCode)115;
+    case 114: {
+error = fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM;
 };
  break;
-    case (int)116: {
-d = (fenreto.net.chat.ErrorCode)116;
+    case 115: {
+error = fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG;
 };
  break;
-    case (int)999: {
-d = (fenreto.net.chat.ErrorCode)999;
+    case 116: {
+error = fenreto.net.chat.ErrorCode.INVALID_MESSAGE;
 };
  break;
-    case (int)1000: {
-d = (fenreto.net.chat.ErrorCode)1000;
+    case 999: {
+error = fenreto.net.chat.ErrorCode.DB_FAIL;
+};
+ break;
+    case 1000: {
+error = fenreto.net.chat.ErrorCode.UNKNOWN;
 };
  break;
     default: {
-((ProtoReader)b).ThrowEnumException(typeof(fenreto.net.chat.ErrorCode), e);
+reader.ThrowEnumException(typeof(fenreto.net.chat.ErrorCode), raw);
 }break;
 };
-a.error = d;
-a.errorSpecified = true;
+obj.error = error;
+obj.errorSpecified = true;
 } break;
     default: {
-if (a == null) {
-fenreto.net.chat.DestroyRoomRes g = new fenreto.net.chat.DestroyRoomRes();
-ProtoReader.NoteObject((object)g, (ProtoReader)b);
-a = g;
+if (obj == null) {
+fenreto.net.chat.DestroyRoomRes created = new fenreto.net.chat.DestroyRoomRes();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 };
-((ProtoReader)b).AppendExtensionData((IExtensible)a);
+reader.AppendExtensionData(obj);
 }break;
 };
 };
-if (a == null) {
-fenreto.net.chat.DestroyRoomRes i = new fenreto.net.chat.DestroyRoomRes();
-ProtoReader.NoteObject((object)i, (ProtoReader)b);
-a = i;
+if (obj == null) {
+fenreto.net.chat.DestroyRoomRes instance = new fenreto.net.chat.DestroyRoomRes();
+ProtoReader.NoteObject(instance, reader);
+obj = instance;
 };
-return a;}
+return obj;}
 /// <summary>
 /// Writes a standalone ErrorCode as field 1. Its accepted set must match the ErrorCode switches in
 /// the message readers and writers above; otherwise a value could be written that another method in
 /// this file will refuse to read.
 /// </summary>
-private static void Write(fenreto.net.chat.ErrorCode a, ProtoBuf.ProtoWriter b) {
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, (ProtoWriter)b);
-  switch (a) {
-    case (fenreto.net.chat.ErrorCode)(0): {
-ProtoBuf.ProtoWriter.WriteInt32((int)0, (ProtoWriter)b);
+private static void Write(fenreto.net.chat.ErrorCode obj, ProtoBuf.ProtoWriter writer) {
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+  switch (obj) {
+    case fenreto.net.chat.ErrorCode.SUCCESS: {
+ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(9999): {
-ProtoBuf.ProtoWriter.WriteInt32((int)9999, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.FAIL: {
+ProtoBuf.ProtoWriter.WriteInt32(9999, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(100): {
-ProtoBuf.ProtoWriter.WriteInt32((int)100, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_PARAM: {
+ProtoBuf.ProtoWriter.WriteInt32(100, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(101): {
-ProtoBuf.ProtoWriter.WriteInt32((int)101, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_GAMECODE: {
+ProtoBuf.ProtoWriter.WriteInt32(101, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(102): {
-ProtoBuf.ProtoWriter.WriteInt32((int)102, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN: {
+ProtoBuf.ProtoWriter.WriteInt32(102, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(103): {
-ProtoBuf.ProtoWriter.WriteInt32((int)103, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_ROOMTAG: {
+ProtoBuf.ProtoWriter.WriteInt32(103, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(104): {
-ProtoBuf.ProtoWriter.WriteInt32((int)104, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_ROOMINFO: {
+ProtoBuf.ProtoWriter.WriteInt32(104, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(105): {
-ProtoBuf.ProtoWriter.WriteInt32((int)105, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME: {
+ProtoBuf.ProtoWriter.WriteInt32(105, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(106): {
-ProtoBuf.ProtoWriter.WriteInt32((int)106, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO: {
+ProtoBuf.ProtoWriter.WriteInt32(106, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(107): {
-ProtoBuf.ProtoWriter.WriteInt32((int)107, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.USER_NOT_FOUND: {
+ProtoBuf.ProtoWriter.WriteInt32(107, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(108): {
-ProtoBuf.ProtoWriter.WriteInt32((int)108, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND: {
+ProtoBuf.ProtoWriter.WriteInt32(108, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(109): {
-ProtoBuf.ProtoWriter.WriteInt32((int)109, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.ALREADY_JOINED: {
+ProtoBuf.ProtoWriter.WriteInt32(109, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(110): {
-ProtoBuf.ProtoWriter.WriteInt32((int)110, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.NOT_JOINED: {
+ProtoBuf.ProtoWriter.WriteInt32(110, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(111): {
-ProtoBuf.ProtoWriter.WriteInt32((int)111, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS: {
+ProtoBuf.ProtoWriter.WriteInt32(111, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(112): {
-ProtoBuf.ProtoWriter.WriteInt32((int)112, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.PERMISSION_DENIED: {
+ProtoBuf.ProtoWriter.WriteInt32(112, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(113): {
-ProtoBuf.ProtoWriter.WriteInt32((int)113, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.LIMIT_QOS: {
+ProtoBuf.ProtoWriter.WriteInt32(113, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(114): {
-ProtoBuf.ProtoWriter.WriteInt32((int)114, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM: {
+ProtoBuf.ProtoWriter.WriteInt32(114, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(115): {
-ProtoBuf.ProtoWriter.WriteInt32((int)115, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG: {
+ProtoBuf.ProtoWriter.WriteInt32(115, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(116): {
-ProtoBuf.ProtoWriter.WriteInt32((int)116, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_MESSAGE: {
+ProtoBuf.ProtoWriter.WriteInt32(116, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(999): {
-ProtoBuf.ProtoWriter.WriteInt32((int)999, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.DB_FAIL: {
+ProtoBuf.ProtoWriter.WriteInt32(999, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(1000): {
-ProtoBuf.ProtoWriter.WriteInt32((int)1000, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.UNKNOWN: {
+ProtoBuf.ProtoWriter.WriteInt32(1000, writer);
 };
  break;
     default: {
-ProtoBuf.ProtoWriter.ThrowEnumException((ProtoWriter)(ProtoWriter)b, (object)a);
+ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
 }break;
 };
 }
 /// <summary>
-/// Reads a bare ErrorCode varint with the header already consumed. The parameter a is not used. A
+/// Reads a bare ErrorCode varint with the header already consumed. The parameter obj is not used. A
 /// value of 0 is valid here and decodes to the enum's zero member.
 /// </summary>
-private static fenreto.net.chat.ErrorCode Read(fenreto.net.chat.ErrorCode a, ProtoBuf.ProtoReader b) {
-fenreto.net.chat.ErrorCode c = default;
-int d = ((ProtoReader)b).ReadInt32();
-  switch (d) {
-    case (int)0: {
-c = (fenreto.net.chat.ErrorCode)0;
+private static fenreto.net.chat.ErrorCode Read(fenreto.net.chat.ErrorCode obj, ProtoBuf.ProtoReader reader) {
+fenreto.net.chat.ErrorCode result = default;
+int raw = reader.ReadInt32();
+  switch (raw) {
+    case 0: {
+result = fenreto.net.chat.ErrorCode.SUCCESS;
 };
  break;
-    case (int)9999: {
-c = (fenreto.net.chat.ErrorCode)9999;
+    case 9999: {
+result = fenreto.net.chat.ErrorCode.FAIL;
 };
  break;
-    case (int)100: {
-c = (fenreto.net.chat.ErrorCode)100;
+    case 100: {
+result = fenreto.net.chat.ErrorCode.INVALID_PARAM;
 };
  break;
-    case (int)101: {
-c = (fenreto.net.chat.ErrorCode)101;
+    case 101: {
+result = fenreto.net.chat.ErrorCode.INVALID_GAMECODE;
 };
  break;
-    case (int)102: {
-c = (fenreto.net.chat.ErrorCode)102;
+    case 102: {
+result = fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN;
 };
  break;
-    case (int)103: {
-c = (fenreto.net.chat.ErrorCode)103;
+    case 103: {
+result = fenreto.net.chat.ErrorCode.INVALID_ROOMTAG;
 };
  break;
-    case (int)104: {
-c = (fenreto.net.chat.ErrorCode)104;
+    case 104: {
+result = fenreto.net.chat.ErrorCode.INVALID_ROOMINFO;
 };
  break;
-    case (int)105: {
-c = (fenreto.net.chat.ErrorCode)105;
+    case 105: {
+result = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME;
 };
  break;
-    case (int)106: {
-c = (fenreto.net.chat.ErrorCode)106;
+    case 106: {
+result = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO;
 };
  break;
-    case (int)107: {
-c = (fenreto.net.chat.ErrorCode)107;
+    case 107: {
+result = fenreto.net.chat.ErrorCode.USER_NOT_FOUND;
 };
  break;
-    case (int)108: {
-c = (fenreto.net.chat.ErrorCode)108;
+    case 108: {
+result = fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND;
 };
  break;
-    case (int)109: {
-c = (fenreto.net.chat.ErrorCode)109;
+    case 109: {
+result = fenreto.net.chat.ErrorCode.ALREADY_JOINED;
 };
  break;
-    case (int)110: {
-c = (fenreto.net.chat.ErrorCode)110;
+    case 110: {
+result = fenreto.net.chat.ErrorCode.NOT_JOINED;
 };
  break;
-    case (int)111: {
-c = (fenreto.net.chat.ErrorCode)111;
+    case 111: {
+result = fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS;
 };
  break;
-    case (int)112: {
-c = (fenreto.net.chat.ErrorCode)112;
+    case 112: {
+result = fenreto.net.chat.ErrorCode.PERMISSION_DENIED;
 };
  break;
-    case (int)113: {
-c = (fenreto.net.chat.ErrorCode)113;
+    case 113: {
+result = fenreto.net.chat.ErrorCode.LIMIT_QOS;
 };
  break;
-    case (int)114: {
-c = (fenreto.net.chat.ErrorCode)114;
+    case 114: {
+result = fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM;
 };
  break;
-    case (int)115: {
-c = (fenreto.net.chat.ErrorCode)115;
+    case 115: {
+result = fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG;
 };
  break;
-    case (int)116: {
-c = (fenreto.net.chat.ErrorCode)116;
+    case 116: {
+result = fenreto.net.chat.ErrorCode.INVALID_MESSAGE;
 };
  break;
-    case (int)999: {
-c = (fenreto.net.chat.ErrorCode)999;
+    case 999: {
+result = fenreto.net.chat.ErrorCode.DB_FAIL;
 };
  break;
-    case (int)1000: {
-c = (fenreto.net.chat.ErrorCode)1000;
+    case 1000: {
+result = fenreto.net.chat.ErrorCode.UNKNOWN;
 };
  break;
     default: {
-((ProtoReader)b).ThrowEnumException(typeof(fenreto.net.chat.ErrorCode), d);
+reader.ThrowEnumException(typeof(fenreto.net.chat.ErrorCode), raw);
 }break;
 };
-return c;}
+return result;}
 /// <summary>
 /// Writes a GetJoinedRoomsReq. roomType is a plain int with no enum check, so any value, negative
 /// ones included, is written as-is. Negative int32 values take 10 bytes as a varint.
 /// </summary>
-private static void Write(fenreto.net.chat.GetJoinedRoomsReq a, ProtoBuf.ProtoWriter b) {
-if ((object)((object)a).GetType() != (object)typeof(fenreto.net.chat.GetJoinedRoomsReq)) {
-ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((System.Type)(System.Type)typeof(fenreto.net.chat.GetJoinedRoomsReq), (System.Type)(System.Type)((object)a).GetType());};
+private static void Write(fenreto.net.chat.GetJoinedRoomsReq obj, ProtoBuf.ProtoWriter writer) {
+if (obj.GetType() != typeof(fenreto.net.chat.GetJoinedRoomsReq)) {
+ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(fenreto.net.chat.GetJoinedRoomsReq), obj.GetType());};
 // roomType is written only when its Specified flag is set, so a request that leaves it unset sends
 // no field 1.
-if (a.roomTypeSpecified) {
-int c = a.roomType;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, (ProtoWriter)b);
-ProtoBuf.ProtoWriter.WriteInt32((int)c, (ProtoWriter)b);}
-ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)(IExtensible)a, (ProtoWriter)b);}
-private static fenreto.net.chat.GetJoinedRoomsReq Read(fenreto.net.chat.GetJoinedRoomsReq a, ProtoBuf.ProtoReader b) {
-int c;
-while ((c = ((ProtoReader)b).ReadFieldHeader()) > 0) {
-  switch (c) {
-    case (int)1: {
-if (a == null) {
-fenreto.net.chat.GetJoinedRoomsReq e = new fenreto.net.chat.GetJoinedRoomsReq();
-ProtoReader.NoteObject((object)e, (ProtoReader)b);
-a = e;
+if (obj.roomTypeSpecified) {
+int roomType = obj.roomType;
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+ProtoBuf.ProtoWriter.WriteInt32(roomType, writer);}
+ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);}
+private static fenreto.net.chat.GetJoinedRoomsReq Read(fenreto.net.chat.GetJoinedRoomsReq obj, ProtoBuf.ProtoReader reader) {
+int field;
+while ((field = reader.ReadFieldHeader()) > 0) {
+  switch (field) {
+    case 1: {
+if (obj == null) {
+fenreto.net.chat.GetJoinedRoomsReq created = new fenreto.net.chat.GetJoinedRoomsReq();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 };
-int d = ((ProtoReader)b).ReadInt32();
+int roomType = reader.ReadInt32();
 // Any int is accepted here, since there is no range or enum check on roomType.
-a.roomType = d;
-a.roomTypeSpecified = true;
+obj.roomType = roomType;
+obj.roomTypeSpecified = true;
 } break;
     default: {
-if (a == null) {
-fenreto.net.chat.GetJoinedRoomsReq f = new fenreto.net.chat.GetJoinedRoomsReq();
-ProtoReader.NoteObject((object)f, (ProtoReader)b);
-a = f;
+if (obj == null) {
+fenreto.net.chat.GetJoinedRoomsReq created = new fenreto.net.chat.GetJoinedRoomsReq();
+ProtoReader.NoteObject(created, reader);
+obj = created;
 };
-((ProtoReader)b).AppendExtensionData((IExtensible)a);
+reader.AppendExtensionData(obj);
 }break;
 };
 };
-if (a == null) {
-fenreto.net.chat.GetJoinedRoomsReq h = new fenreto.net.chat.GetJoinedRoomsReq();
-ProtoReader.NoteObject((object)h, (ProtoReader)b);
-a = h;
+if (obj == null) {
+fenreto.net.chat.GetJoinedRoomsReq instance = new fenreto.net.chat.GetJoinedRoomsReq();
+ProtoReader.NoteObject(instance, reader);
+obj = instance;
 };
-return a;}
+return obj;}
 /// <summary>
 /// Writes a GetJoinedRoomsRes: an optional error as field 1, then each room as its own field 2.
 /// Repeated fields are not packed, so an empty list writes nothing for field 2.
 /// </summary>
-private static void Write(fenreto.net.chat.GetJoinedRoomsRes a, ProtoBuf.ProtoWriter b) {
-if ((object)((object)a).GetType() != (object)typeof(fenreto.net.chat.GetJoinedRoomsRes)) {
-ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((System.Type)(System.Type)typeof(fenreto.net.chat.GetJoinedRoomsRes), (System.Type)(System.Type)((object)a).GetType());};
-if (a.errorSpecified) {
-fenreto.net.chat.ErrorCode g = a.error;
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, (ProtoWriter)b);
-  switch (g) {
-    case (fenreto.net.chat.ErrorCode)(0): {
-ProtoBuf.ProtoWriter.WriteInt32((int)0, (ProtoWriter)b);
+private static void Write(fenreto.net.chat.GetJoinedRoomsRes obj, ProtoBuf.ProtoWriter writer) {
+if (obj.GetType() != typeof(fenreto.net.chat.GetJoinedRoomsRes)) {
+ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(fenreto.net.chat.GetJoinedRoomsRes), obj.GetType());};
+if (obj.errorSpecified) {
+fenreto.net.chat.ErrorCode error = obj.error;
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+  switch (error) {
+    case fenreto.net.chat.ErrorCode.SUCCESS: {
+ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(9999): {
-ProtoBuf.ProtoWriter.WriteInt32((int)9999, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.FAIL: {
+ProtoBuf.ProtoWriter.WriteInt32(9999, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(100): {
-ProtoBuf.ProtoWriter.WriteInt32((int)100, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_PARAM: {
+ProtoBuf.ProtoWriter.WriteInt32(100, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(101): {
-ProtoBuf.ProtoWriter.WriteInt32((int)101, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_GAMECODE: {
+ProtoBuf.ProtoWriter.WriteInt32(101, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(102): {
-ProtoBuf.ProtoWriter.WriteInt32((int)102, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN: {
+ProtoBuf.ProtoWriter.WriteInt32(102, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(103): {
-ProtoBuf.ProtoWriter.WriteInt32((int)103, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_ROOMTAG: {
+ProtoBuf.ProtoWriter.WriteInt32(103, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(104): {
-ProtoBuf.ProtoWriter.WriteInt32((int)104, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_ROOMINFO: {
+ProtoBuf.ProtoWriter.WriteInt32(104, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(105): {
-ProtoBuf.ProtoWriter.WriteInt32((int)105, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME: {
+ProtoBuf.ProtoWriter.WriteInt32(105, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(106): {
-ProtoBuf.ProtoWriter.WriteInt32((int)106, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO: {
+ProtoBuf.ProtoWriter.WriteInt32(106, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(107): {
-ProtoBuf.ProtoWriter.WriteInt32((int)107, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.USER_NOT_FOUND: {
+ProtoBuf.ProtoWriter.WriteInt32(107, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(108): {
-ProtoBuf.ProtoWriter.WriteInt32((int)108, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND: {
+ProtoBuf.ProtoWriter.WriteInt32(108, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(109): {
-ProtoBuf.ProtoWriter.WriteInt32((int)109, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.ALREADY_JOINED: {
+ProtoBuf.ProtoWriter.WriteInt32(109, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(110): {
-ProtoBuf.ProtoWriter.WriteInt32((int)110, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.NOT_JOINED: {
+ProtoBuf.ProtoWriter.WriteInt32(110, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(111): {
-ProtoBuf.ProtoWriter.WriteInt32((int)111, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS: {
+ProtoBuf.ProtoWriter.WriteInt32(111, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(112): {
-ProtoBuf.ProtoWriter.WriteInt32((int)112, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.PERMISSION_DENIED: {
+ProtoBuf.ProtoWriter.WriteInt32(112, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(113): {
-ProtoBuf.ProtoWriter.WriteInt32((int)113, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.LIMIT_QOS: {
+ProtoBuf.ProtoWriter.WriteInt32(113, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(114): {
-ProtoBuf.ProtoWriter.WriteInt32((int)114, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM: {
+ProtoBuf.ProtoWriter.WriteInt32(114, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(115): {
-ProtoBuf.ProtoWriter.WriteInt32((int)115, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG: {
+ProtoBuf.ProtoWriter.WriteInt32(115, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(116): {
-ProtoBuf.ProtoWriter.WriteInt32((int)116, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.INVALID_MESSAGE: {
+ProtoBuf.ProtoWriter.WriteInt32(116, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(999): {
-ProtoBuf.ProtoWriter.WriteInt32((int)999, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.DB_FAIL: {
+ProtoBuf.ProtoWriter.WriteInt32(999, writer);
 };
  break;
-    case (fenreto.net.chat.ErrorCode)(1000): {
-ProtoBuf.ProtoWriter.WriteInt32((int)1000, (ProtoWriter)b);
+    case fenreto.net.chat.ErrorCode.UNKNOWN: {
+ProtoBuf.ProtoWriter.WriteInt32(1000, writer);
 };
  break;
     default: {
-ProtoBuf.ProtoWriter.ThrowEnumException((ProtoWriter)(ProtoWriter)b, (object)g);
+ProtoBuf.ProtoWriter.ThrowEnumException(writer, error);
 }break;
 };
-}List<fenreto.net.chat.RoomInfo> h = a.rooms;
+}List<fenreto.net.chat.RoomInfo> rooms = obj.rooms;
 // A null rooms list is skipped, just like an empty one, so the reader cannot tell the two apart.
-if ((object)h != (object)null) {
-System.Collections.Generic.List<fenreto.net.chat.RoomInfo> d = (System.Collections.Generic.List<fenreto.net.chat.RoomInfo>)h;
+if (rooms != null) {
 // Each RoomInfo gets its own header and length prefix. For example, three rooms produce three
 // separate field 2 entries, in list order. A null element is passed straight to StartSubItem and
 // the nested Write.
-foreach (fenreto.net.chat.RoomInfo i in d) {
-ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, (ProtoWriter)b);
-ProtoBuf.SubItemToken f = ProtoBuf.ProtoWriter.StartSubItem((object)i, (ProtoWriter)b);
-Write(i, (ProtoWriter)b);
-ProtoBuf.ProtoWriter.EndSubItem((SubItemToken)f, (ProtoWriter)b);
+foreach (fenreto.net.chat.RoomInfo room in rooms) {
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(room, writer);
+Write(room, writer);
+ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 };
 };
-ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)(IExtensible)a, (ProtoWriter)b);}
+ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);}
 }
 }
