@@ -12,8 +12,7 @@ public sealed partial class AlvaRen : TypeModel
     /// </summary>
     private static fenreto.net.chat.LeaveChannelRes Read(fenreto.net.chat.LeaveChannelRes obj, ProtoReader reader)
     {
-        fenreto.net.chat.ErrorCode leaveChannelRes_error_lvalue = default(fenreto.net.chat.ErrorCode
-        );
+        fenreto.net.chat.ErrorCode error = default(fenreto.net.chat.ErrorCode);
         int num;
         // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
         // ends the loop. Each case must consume its whole field, or the next header would be read
@@ -38,67 +37,67 @@ public sealed partial class AlvaRen : TypeModel
                 switch (num2 = reader.ReadInt32())
                 {
                 case 0:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.SUCCESS;
+                    error = fenreto.net.chat.ErrorCode.SUCCESS;
                     break;
                 case 9999:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.FAIL;
+                    error = fenreto.net.chat.ErrorCode.FAIL;
                     break;
                 case 100:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_PARAM;
+                    error = fenreto.net.chat.ErrorCode.INVALID_PARAM;
                     break;
                 case 101:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_GAMECODE;
+                    error = fenreto.net.chat.ErrorCode.INVALID_GAMECODE;
                     break;
                 case 102:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN;
+                    error = fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN;
                     break;
                 case 103:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_ROOMTAG;
+                    error = fenreto.net.chat.ErrorCode.INVALID_ROOMTAG;
                     break;
                 case 104:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_ROOMINFO;
+                    error = fenreto.net.chat.ErrorCode.INVALID_ROOMINFO;
                     break;
                 case 105:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME;
+                    error = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME;
                     break;
                 case 106:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO;
+                    error = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO;
                     break;
                 case 107:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.USER_NOT_FOUND;
+                    error = fenreto.net.chat.ErrorCode.USER_NOT_FOUND;
                     break;
                 case 108:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND;
+                    error = fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND;
                     break;
                 case 109:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.ALREADY_JOINED;
+                    error = fenreto.net.chat.ErrorCode.ALREADY_JOINED;
                     break;
                 case 110:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.NOT_JOINED;
+                    error = fenreto.net.chat.ErrorCode.NOT_JOINED;
                     break;
                 case 111:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS;
+                    error = fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS;
                     break;
                 case 112:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.PERMISSION_DENIED;
+                    error = fenreto.net.chat.ErrorCode.PERMISSION_DENIED;
                     break;
                 case 113:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.LIMIT_QOS;
+                    error = fenreto.net.chat.ErrorCode.LIMIT_QOS;
                     break;
                 case 114:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM;
+                    error = fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM;
                     break;
                 case 115:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG;
+                    error = fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG;
                     break;
                 case 116:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_MESSAGE;
+                    error = fenreto.net.chat.ErrorCode.INVALID_MESSAGE;
                     break;
                 case 999:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.DB_FAIL;
+                    error = fenreto.net.chat.ErrorCode.DB_FAIL;
                     break;
                 case 1000:
-                    leaveChannelRes_error_lvalue = fenreto.net.chat.ErrorCode.UNKNOWN;
+                    error = fenreto.net.chat.ErrorCode.UNKNOWN;
                     break;
                 default:
                     // ThrowEnumException throws, so the assignment below is reached only with a
@@ -109,7 +108,7 @@ public sealed partial class AlvaRen : TypeModel
                 // If field 1 occurs more than once, the last occurrence wins. The flag is set even
                 // for code 0 (SUCCESS), so a round trip writes the field back instead of
                 // dropping it as a default.
-                obj.error = leaveChannelRes_error_lvalue;
+                obj.error = error;
                 obj.errorSpecified = true;
                 continue;
             case 2:
@@ -213,8 +212,7 @@ public sealed partial class AlvaRen : TypeModel
     }
     private static fenreto.net.chat.LeaveRoomNtf Read(fenreto.net.chat.LeaveRoomNtf obj, ProtoReader reader)
     {
-        fenreto.net.chat.LeaveRoomNtf.Reason leaveRoomNtf_reason_lvalue = default(fenreto.net.chat.LeaveRoomNtf.Reason
-        );
+        fenreto.net.chat.LeaveRoomNtf.Reason reason = default(fenreto.net.chat.LeaveRoomNtf.Reason);
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
@@ -272,25 +270,25 @@ public sealed partial class AlvaRen : TypeModel
                 switch (num2 = reader.ReadInt32())
                 {
                 case 1:
-                    leaveRoomNtf_reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.BY_REQUEST;
+                    reason = fenreto.net.chat.LeaveRoomNtf.Reason.BY_REQUEST;
                     break;
                 case 2:
-                    leaveRoomNtf_reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.BY_ORDER;
+                    reason = fenreto.net.chat.LeaveRoomNtf.Reason.BY_ORDER;
                     break;
                 case 3:
-                    leaveRoomNtf_reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.DISCONNECTED;
+                    reason = fenreto.net.chat.LeaveRoomNtf.Reason.DISCONNECTED;
                     break;
                 case 4:
-                    leaveRoomNtf_reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.DESTROYED_ROOM;
+                    reason = fenreto.net.chat.LeaveRoomNtf.Reason.DESTROYED_ROOM;
                     break;
                 case 5:
-                    leaveRoomNtf_reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.KICKED;
+                    reason = fenreto.net.chat.LeaveRoomNtf.Reason.KICKED;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(fenreto.net.chat.LeaveRoomNtf.Reason), num2);
                     break;
                 }
-                obj.reason = leaveRoomNtf_reason_lvalue;
+                obj.reason = reason;
                 obj.reasonSpecified = true;
                 continue;
             }
@@ -346,31 +344,30 @@ public sealed partial class AlvaRen : TypeModel
     /// </summary>
     private static fenreto.net.chat.LeaveRoomNtf.Reason Read(fenreto.net.chat.LeaveRoomNtf.Reason obj, ProtoReader reader)
     {
-        fenreto.net.chat.LeaveRoomNtf.Reason leaveRoomNtf_Reason_lvalue = default(fenreto.net.chat.LeaveRoomNtf.Reason
-        );
+        fenreto.net.chat.LeaveRoomNtf.Reason result = default(fenreto.net.chat.LeaveRoomNtf.Reason);
         int num;
         switch (num = reader.ReadInt32())
         {
         case 1:
-            leaveRoomNtf_Reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.BY_REQUEST;
+            result = fenreto.net.chat.LeaveRoomNtf.Reason.BY_REQUEST;
             break;
         case 2:
-            leaveRoomNtf_Reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.BY_ORDER;
+            result = fenreto.net.chat.LeaveRoomNtf.Reason.BY_ORDER;
             break;
         case 3:
-            leaveRoomNtf_Reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.DISCONNECTED;
+            result = fenreto.net.chat.LeaveRoomNtf.Reason.DISCONNECTED;
             break;
         case 4:
-            leaveRoomNtf_Reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.DESTROYED_ROOM;
+            result = fenreto.net.chat.LeaveRoomNtf.Reason.DESTROYED_ROOM;
             break;
         case 5:
-            leaveRoomNtf_Reason_lvalue = fenreto.net.chat.LeaveRoomNtf.Reason.KICKED;
+            result = fenreto.net.chat.LeaveRoomNtf.Reason.KICKED;
             break;
         default:
             reader.ThrowEnumException(typeof(fenreto.net.chat.LeaveRoomNtf.Reason), num);
             break;
         }
-        return leaveRoomNtf_Reason_lvalue;
+        return result;
     }
     /// <summary>
     /// Writes a LeaveRoomReq. user goes in field 1 and roomId in field 2, and each is omitted when
@@ -561,8 +558,7 @@ public sealed partial class AlvaRen : TypeModel
     /// </summary>
     private static fenreto.net.chat.LeaveRoomRes Read(fenreto.net.chat.LeaveRoomRes obj, ProtoReader reader)
     {
-        fenreto.net.chat.ErrorCode leaveRoomRes_error_lvalue = default(fenreto.net.chat.ErrorCode
-        );
+        fenreto.net.chat.ErrorCode error = default(fenreto.net.chat.ErrorCode);
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
@@ -578,73 +574,73 @@ public sealed partial class AlvaRen : TypeModel
                 switch (num2 = reader.ReadInt32())
                 {
                 case 0:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.SUCCESS;
+                    error = fenreto.net.chat.ErrorCode.SUCCESS;
                     break;
                 case 9999:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.FAIL;
+                    error = fenreto.net.chat.ErrorCode.FAIL;
                     break;
                 case 100:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_PARAM;
+                    error = fenreto.net.chat.ErrorCode.INVALID_PARAM;
                     break;
                 case 101:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_GAMECODE;
+                    error = fenreto.net.chat.ErrorCode.INVALID_GAMECODE;
                     break;
                 case 102:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN;
+                    error = fenreto.net.chat.ErrorCode.INVALID_GAMETOKEN;
                     break;
                 case 103:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_ROOMTAG;
+                    error = fenreto.net.chat.ErrorCode.INVALID_ROOMTAG;
                     break;
                 case 104:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_ROOMINFO;
+                    error = fenreto.net.chat.ErrorCode.INVALID_ROOMINFO;
                     break;
                 case 105:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME;
+                    error = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NAME;
                     break;
                 case 106:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO;
+                    error = fenreto.net.chat.ErrorCode.INVALID_CHANNEL_NO;
                     break;
                 case 107:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.USER_NOT_FOUND;
+                    error = fenreto.net.chat.ErrorCode.USER_NOT_FOUND;
                     break;
                 case 108:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND;
+                    error = fenreto.net.chat.ErrorCode.ROOM_NOT_FOUND;
                     break;
                 case 109:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.ALREADY_JOINED;
+                    error = fenreto.net.chat.ErrorCode.ALREADY_JOINED;
                     break;
                 case 110:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.NOT_JOINED;
+                    error = fenreto.net.chat.ErrorCode.NOT_JOINED;
                     break;
                 case 111:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS;
+                    error = fenreto.net.chat.ErrorCode.LIMIT_MAX_USERS;
                     break;
                 case 112:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.PERMISSION_DENIED;
+                    error = fenreto.net.chat.ErrorCode.PERMISSION_DENIED;
                     break;
                 case 113:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.LIMIT_QOS;
+                    error = fenreto.net.chat.ErrorCode.LIMIT_QOS;
                     break;
                 case 114:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM;
+                    error = fenreto.net.chat.ErrorCode.NOT_SUPPORTED_ROOM;
                     break;
                 case 115:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG;
+                    error = fenreto.net.chat.ErrorCode.MESSAGE_TOO_LONG;
                     break;
                 case 116:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.INVALID_MESSAGE;
+                    error = fenreto.net.chat.ErrorCode.INVALID_MESSAGE;
                     break;
                 case 999:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.DB_FAIL;
+                    error = fenreto.net.chat.ErrorCode.DB_FAIL;
                     break;
                 case 1000:
-                    leaveRoomRes_error_lvalue = fenreto.net.chat.ErrorCode.UNKNOWN;
+                    error = fenreto.net.chat.ErrorCode.UNKNOWN;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(fenreto.net.chat.ErrorCode), num2);
                     break;
                 }
-                obj.error = leaveRoomRes_error_lvalue;
+                obj.error = error;
                 obj.errorSpecified = true;
                 continue;
             default:
