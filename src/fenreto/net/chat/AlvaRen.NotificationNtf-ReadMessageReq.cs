@@ -239,13 +239,13 @@ public sealed partial class AlvaRen: TypeModel {
         // The error is written only when errorSpecified is set, so an unset error and SUCCESS
         // produce different bytes even though SUCCESS is 0.
         if (obj.errorSpecified) {
-            ErrorCode loc0 = obj.error;
+            ErrorCode error = obj.error;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Enum members are mapped to fixed wire integers rather than cast, so reordering or
             // renumbering the C# enum does not change the bytes. The values are 0, 100 to 116,
             // 999, 1000 and 9999; for example, INVALID_MESSAGE travels as 116. Any value outside this list
             // throws instead of being written.
-            switch (loc0) {
+            switch (error) {
                 case ErrorCode.SUCCESS:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
@@ -310,7 +310,7 @@ public sealed partial class AlvaRen: TypeModel {
                     ProtoWriter.WriteInt32(1000, dest);
                     break;
                 default: {
-                    ProtoWriter.ThrowEnumException(dest, loc0);
+                    ProtoWriter.ThrowEnumException(dest, error);
                     break;
                 }
             }
@@ -328,81 +328,81 @@ public sealed partial class AlvaRen: TypeModel {
                     }
                     // The default assignment only satisfies definite assignment. Every path that
                     // reaches the store either matched a case or has already thrown.
-                    ErrorCode loc0 = default(ErrorCode);
-                    int loc1 = source.ReadInt32();
+                    ErrorCode error = default(ErrorCode);
+                    int raw = source.ReadInt32();
                     // This is the inverse of the writer's table and must be kept in step with it
                     // and with the copy in PingRes. A wire value with no entry, such as 117,
                     // throws an enum exception rather than being stored as a raw number.
-                    switch (loc1) {
+                    switch (raw) {
                         case 0:
-                            loc0 = ErrorCode.SUCCESS;
+                            error = ErrorCode.SUCCESS;
                             break;
                         case 9999:
-                            loc0 = ErrorCode.FAIL;
+                            error = ErrorCode.FAIL;
                             break;
                         case 100:
-                            loc0 = ErrorCode.INVALID_PARAM;
+                            error = ErrorCode.INVALID_PARAM;
                             break;
                         case 101:
-                            loc0 = ErrorCode.INVALID_GAMECODE;
+                            error = ErrorCode.INVALID_GAMECODE;
                             break;
                         case 102:
-                            loc0 = ErrorCode.INVALID_GAMETOKEN;
+                            error = ErrorCode.INVALID_GAMETOKEN;
                             break;
                         case 103:
-                            loc0 = ErrorCode.INVALID_ROOMTAG;
+                            error = ErrorCode.INVALID_ROOMTAG;
                             break;
                         case 104:
-                            loc0 = ErrorCode.INVALID_ROOMINFO;
+                            error = ErrorCode.INVALID_ROOMINFO;
                             break;
                         case 105:
-                            loc0 = ErrorCode.INVALID_CHANNEL_NAME;
+                            error = ErrorCode.INVALID_CHANNEL_NAME;
                             break;
                         case 106:
-                            loc0 = ErrorCode.INVALID_CHANNEL_NO;
+                            error = ErrorCode.INVALID_CHANNEL_NO;
                             break;
                         case 107:
-                            loc0 = ErrorCode.USER_NOT_FOUND;
+                            error = ErrorCode.USER_NOT_FOUND;
                             break;
                         case 108:
-                            loc0 = ErrorCode.ROOM_NOT_FOUND;
+                            error = ErrorCode.ROOM_NOT_FOUND;
                             break;
                         case 109:
-                            loc0 = ErrorCode.ALREADY_JOINED;
+                            error = ErrorCode.ALREADY_JOINED;
                             break;
                         case 110:
-                            loc0 = ErrorCode.NOT_JOINED;
+                            error = ErrorCode.NOT_JOINED;
                             break;
                         case 111:
-                            loc0 = ErrorCode.LIMIT_MAX_USERS;
+                            error = ErrorCode.LIMIT_MAX_USERS;
                             break;
                         case 112:
-                            loc0 = ErrorCode.PERMISSION_DENIED;
+                            error = ErrorCode.PERMISSION_DENIED;
                             break;
                         case 113:
-                            loc0 = ErrorCode.LIMIT_QOS;
+                            error = ErrorCode.LIMIT_QOS;
                             break;
                         case 114:
-                            loc0 = ErrorCode.NOT_SUPPORTED_ROOM;
+                            error = ErrorCode.NOT_SUPPORTED_ROOM;
                             break;
                         case 115:
-                            loc0 = ErrorCode.MESSAGE_TOO_LONG;
+                            error = ErrorCode.MESSAGE_TOO_LONG;
                             break;
                         case 116:
-                            loc0 = ErrorCode.INVALID_MESSAGE;
+                            error = ErrorCode.INVALID_MESSAGE;
                             break;
                         case 999:
-                            loc0 = ErrorCode.DB_FAIL;
+                            error = ErrorCode.DB_FAIL;
                             break;
                         case 1000:
-                            loc0 = ErrorCode.UNKNOWN;
+                            error = ErrorCode.UNKNOWN;
                             break;
                         default: {
-                            source.ThrowEnumException(typeof(ErrorCode), loc1);
+                            source.ThrowEnumException(typeof(ErrorCode), raw);
                             break;
                         }
                     }
-                    obj.error = loc0;
+                    obj.error = error;
                     // The Specified flag is what makes the writer emit field 1 again. Without it,
                     // a decoded SUCCESS (0) would be dropped on re-serialization.
                     obj.errorSpecified = true;
@@ -467,9 +467,9 @@ public sealed partial class AlvaRen: TypeModel {
         // This table is the same as the one in NotificationRes. A new error code must be added to
         // all four switches, or that message type will throw on it.
         if (obj.errorSpecified) {
-            ErrorCode loc0 = obj.error;
+            ErrorCode error = obj.error;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            switch (loc0) {
+            switch (error) {
                 case ErrorCode.SUCCESS:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
@@ -534,7 +534,7 @@ public sealed partial class AlvaRen: TypeModel {
                     ProtoWriter.WriteInt32(1000, dest);
                     break;
                 default: {
-                    ProtoWriter.ThrowEnumException(dest, loc0);
+                    ProtoWriter.ThrowEnumException(dest, error);
                     break;
                 }
             }
@@ -550,80 +550,80 @@ public sealed partial class AlvaRen: TypeModel {
                         obj = new PingRes();
                         ProtoReader.NoteObject(obj, source);
                     }
-                    ErrorCode loc0 = default(ErrorCode);
-                    int loc1 = source.ReadInt32();
+                    ErrorCode error = default(ErrorCode);
+                    int raw = source.ReadInt32();
                     // This mirrors the NotificationRes reader table. An unmapped integer throws,
                     // so an older client fails on any new code the service adds.
-                    switch (loc1) {
+                    switch (raw) {
                         case 0:
-                            loc0 = ErrorCode.SUCCESS;
+                            error = ErrorCode.SUCCESS;
                             break;
                         case 9999:
-                            loc0 = ErrorCode.FAIL;
+                            error = ErrorCode.FAIL;
                             break;
                         case 100:
-                            loc0 = ErrorCode.INVALID_PARAM;
+                            error = ErrorCode.INVALID_PARAM;
                             break;
                         case 101:
-                            loc0 = ErrorCode.INVALID_GAMECODE;
+                            error = ErrorCode.INVALID_GAMECODE;
                             break;
                         case 102:
-                            loc0 = ErrorCode.INVALID_GAMETOKEN;
+                            error = ErrorCode.INVALID_GAMETOKEN;
                             break;
                         case 103:
-                            loc0 = ErrorCode.INVALID_ROOMTAG;
+                            error = ErrorCode.INVALID_ROOMTAG;
                             break;
                         case 104:
-                            loc0 = ErrorCode.INVALID_ROOMINFO;
+                            error = ErrorCode.INVALID_ROOMINFO;
                             break;
                         case 105:
-                            loc0 = ErrorCode.INVALID_CHANNEL_NAME;
+                            error = ErrorCode.INVALID_CHANNEL_NAME;
                             break;
                         case 106:
-                            loc0 = ErrorCode.INVALID_CHANNEL_NO;
+                            error = ErrorCode.INVALID_CHANNEL_NO;
                             break;
                         case 107:
-                            loc0 = ErrorCode.USER_NOT_FOUND;
+                            error = ErrorCode.USER_NOT_FOUND;
                             break;
                         case 108:
-                            loc0 = ErrorCode.ROOM_NOT_FOUND;
+                            error = ErrorCode.ROOM_NOT_FOUND;
                             break;
                         case 109:
-                            loc0 = ErrorCode.ALREADY_JOINED;
+                            error = ErrorCode.ALREADY_JOINED;
                             break;
                         case 110:
-                            loc0 = ErrorCode.NOT_JOINED;
+                            error = ErrorCode.NOT_JOINED;
                             break;
                         case 111:
-                            loc0 = ErrorCode.LIMIT_MAX_USERS;
+                            error = ErrorCode.LIMIT_MAX_USERS;
                             break;
                         case 112:
-                            loc0 = ErrorCode.PERMISSION_DENIED;
+                            error = ErrorCode.PERMISSION_DENIED;
                             break;
                         case 113:
-                            loc0 = ErrorCode.LIMIT_QOS;
+                            error = ErrorCode.LIMIT_QOS;
                             break;
                         case 114:
-                            loc0 = ErrorCode.NOT_SUPPORTED_ROOM;
+                            error = ErrorCode.NOT_SUPPORTED_ROOM;
                             break;
                         case 115:
-                            loc0 = ErrorCode.MESSAGE_TOO_LONG;
+                            error = ErrorCode.MESSAGE_TOO_LONG;
                             break;
                         case 116:
-                            loc0 = ErrorCode.INVALID_MESSAGE;
+                            error = ErrorCode.INVALID_MESSAGE;
                             break;
                         case 999:
-                            loc0 = ErrorCode.DB_FAIL;
+                            error = ErrorCode.DB_FAIL;
                             break;
                         case 1000:
-                            loc0 = ErrorCode.UNKNOWN;
+                            error = ErrorCode.UNKNOWN;
                             break;
                         default: {
-                            source.ThrowEnumException(typeof(ErrorCode), loc1);
+                            source.ThrowEnumException(typeof(ErrorCode), raw);
                             break;
                         }
                     }
-                    obj.error = loc0;
+                    obj.error = error;
                     obj.errorSpecified = true;
                     break;
                 }
@@ -731,10 +731,10 @@ public sealed partial class AlvaRen: TypeModel {
                             // The field number is captured before the loop because
                             // TryReadFieldHeader only consumes the next header when it matches,
                             // which leaves any other field for the outer loop.
-                            int loc0 = source.FieldNumber;
+                            int fieldNumber = source.FieldNumber;
                             do {
                                 tmp.Add(source.ReadString());
-                            } while (source.TryReadFieldHeader(loc0));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
                     }
                     break;
@@ -756,10 +756,10 @@ public sealed partial class AlvaRen: TypeModel {
                         // must stay accepted, because a sender may use either for a repeated
                         // numeric field.
                         if (source.WireType != WireType.String) {
-                            int loc0 = source.FieldNumber;
+                            int fieldNumber = source.FieldNumber;
                             do {
                                 tmp.Add(source.ReadInt64());
-                            } while (source.TryReadFieldHeader(loc0));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         } else {
                             // In the packed form, values are read until the block's length is
                             // exhausted, and EndSubItem checks that the block was consumed
