@@ -6,10 +6,10 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
     /// switch, not from the enum's underlying value. For example, TEXT goes out as 1 and
     /// DEEP_LINK as 4.
     /// </summary>
-    private static void Write(fenreto.net.chat.Message.ContentType i, ProtoBuf.ProtoWriter writer)
+    private static void Write(fenreto.net.chat.Message.ContentType obj, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        switch (i)
+        switch (obj)
         {
             case fenreto.net.chat.Message.ContentType.TEXT:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
@@ -26,7 +26,7 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
             default:
                 // A value that matches none of the four members throws instead of being written,
                 // so a cast integer outside the set never reaches the wire.
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, i);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
                 break;
         }
     }
@@ -36,7 +36,7 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
     /// have consumed the field header. Wire 1 to 4 map back to the four members, and any other
     /// number throws, so the default result is never returned.
     /// </summary>
-    private static fenreto.net.chat.Message.ContentType Read(fenreto.net.chat.Message.ContentType i, ProtoBuf.ProtoReader reader)
+    private static fenreto.net.chat.Message.ContentType Read(fenreto.net.chat.Message.ContentType obj, ProtoBuf.ProtoReader reader)
     {
         fenreto.net.chat.Message.ContentType result = default;
         int num = reader.ReadInt32();
@@ -66,10 +66,10 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
     /// Same scheme as ContentType. Members run 1 to 9 and GAME_DEFINED jumps to 100. A new member
     /// needs a number that collides with none of these, added in both this method and the reader.
     /// </summary>
-    private static void Write(fenreto.net.chat.Message.MessageType i, ProtoBuf.ProtoWriter writer)
+    private static void Write(fenreto.net.chat.Message.MessageType obj, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        switch (i)
+        switch (obj)
         {
             case fenreto.net.chat.Message.MessageType.CHATTING:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
@@ -103,7 +103,7 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, i);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
                 break;
         }
     }
@@ -112,7 +112,7 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
     /// Must mirror the writer case for case. For example, wire 9 reads back as ADMIN,
     /// while 10 or 99 has no case and throws.
     /// </summary>
-    private static fenreto.net.chat.Message.MessageType Read(fenreto.net.chat.Message.MessageType i, ProtoBuf.ProtoReader reader)
+    private static fenreto.net.chat.Message.MessageType Read(fenreto.net.chat.Message.MessageType obj, ProtoBuf.ProtoReader reader)
     {
         fenreto.net.chat.Message.MessageType result = default;
         int num = reader.ReadInt32();
@@ -574,10 +574,10 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
     /// usually at consecutive numbers. For example, JOIN_ROOM_REQ is 300, _RES is 301 and
     /// _NTF is 302. Any value without a case throws.
     /// </summary>
-    private static void Write(fenreto.net.chat.MsgType i, ProtoBuf.ProtoWriter writer)
+    private static void Write(fenreto.net.chat.MsgType obj, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        switch (i)
+        switch (obj)
         {
             // PING_RES (101) is the reply paired with this request.
             case fenreto.net.chat.MsgType.PING_REQ:
@@ -712,7 +712,7 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(2003, writer);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, i);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
                 break;
         }
     }
@@ -722,7 +722,7 @@ public sealed partial class AlvaRen : ProtoBuf.Meta.TypeModel
     /// value write but fail to read, or the reverse. Numbers between groups, such as 205 or 1500,
     /// throw.
     /// </summary>
-    private static fenreto.net.chat.MsgType Read(fenreto.net.chat.MsgType i, ProtoBuf.ProtoReader reader)
+    private static fenreto.net.chat.MsgType Read(fenreto.net.chat.MsgType obj, ProtoBuf.ProtoReader reader)
     {
         fenreto.net.chat.MsgType result = default;
         int num = reader.ReadInt32();
