@@ -233,11 +233,10 @@ public sealed partial class AlvaRen : TypeModel
                 // This must follow the nested Read, so the outer loop resumes right after the
                 // sub-item's bytes.
                 ProtoReader.EndSubItem(token, reader);
-                fenreto.net.chat.RoomID use_value = roomID;
                 // A null result keeps the previous roomId.
-                if (use_value != null)
+                if (roomID != null)
                 {
-                    obj.roomId = use_value;
+                    obj.roomId = roomID;
                 }
                 continue;
             }
@@ -252,10 +251,9 @@ public sealed partial class AlvaRen : TypeModel
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 fenreto.net.chat.Message message2 = Read(message, reader);
                 ProtoReader.EndSubItem(token, reader);
-                fenreto.net.chat.Message use_value = message2;
-                if (use_value != null)
+                if (message2 != null)
                 {
-                    obj.message = use_value;
+                    obj.message = message2;
                 }
                 continue;
             }
@@ -421,10 +419,9 @@ public sealed partial class AlvaRen : TypeModel
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 fenreto.net.chat.UserInfo userInfo = Read(user, reader);
                 ProtoReader.EndSubItem(token, reader);
-                fenreto.net.chat.UserInfo use_value = userInfo;
-                if (use_value != null)
+                if (userInfo != null)
                 {
-                    obj.user = use_value;
+                    obj.user = userInfo;
                 }
                 continue;
             }
@@ -439,10 +436,9 @@ public sealed partial class AlvaRen : TypeModel
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 fenreto.net.chat.RoomID roomID = Read(roomId, reader);
                 ProtoReader.EndSubItem(token, reader);
-                fenreto.net.chat.RoomID use_value = roomID;
-                if (use_value != null)
+                if (roomID != null)
                 {
-                    obj.roomId = use_value;
+                    obj.roomId = roomID;
                 }
                 continue;
             }
@@ -816,11 +812,10 @@ public sealed partial class AlvaRen : TypeModel
                 // UserInfo instead of replacing it.
                 fenreto.net.chat.UserInfo userInfo = Read(userId, reader);
                 ProtoReader.EndSubItem(token, reader);
-                fenreto.net.chat.UserInfo use_value = userInfo;
                 // A null result keeps the previous userId.
-                if (use_value != null)
+                if (userInfo != null)
                 {
-                    obj.userId = use_value;
+                    obj.userId = userInfo;
                 }
                 continue;
             }
